@@ -1,5 +1,5 @@
 using System;
-using Components.Definition;
+using static Components.Definition;
 using Components;
 using DeviceManager.Panels;
 using System.Threading;

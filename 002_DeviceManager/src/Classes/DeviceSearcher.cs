@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Net;
 using System.Text;
 using System.Net.Sockets;
-using Components.Definition;
+using static Components.Definition;
 using System.Xml;
 
 namespace DeviceManager.Classes
@@ -273,8 +273,8 @@ namespace DeviceManager.Classes
                             // are kept.
                             if (device.ModelName.IndexOf("AC.TOP", StringComparison.CurrentCultureIgnoreCase) >= 0)
                             {
-                                device.Type = DeviceType.IPCam;
-                                device.Model = DeviceModel.DS_II;
+                                device.Type = DeviceType.Wireless;
+                                device.Model = DeviceModel.ACTOP;
                             }
                             else
                             {
@@ -307,7 +307,7 @@ namespace DeviceManager.Classes
                                 presentationURL = xmldoc.SelectSingleNode("//tns:URLBase/text()", ns).Value;
                                 Uri myUri = new Uri(presentationURL);
                                 device.IP = myUri.Host;
-                                device.Model = DeviceModel.DS_II;
+                                device.Model = DeviceModel.ACTOP;
                                 device.HttpPort = 80;
                             }
                             else
@@ -407,7 +407,7 @@ namespace DeviceManager.Classes
             int esPort = 4416;
            
             UdpClient client = new UdpClient();
-            IPEndPoint esServer = new IPEndPoint(IPAddress.Broadcast, esPort);
+            IPEndPoint esServer = new IPEndPoint(IPAddress.Parse(Properties.Settings.Default.DiscoveryAddress), esPort);
 
             byte[] buf = new byte[8];
             buf[0] = System.Convert.ToByte('A');
@@ -480,7 +480,7 @@ namespace DeviceManager.Classes
             string ipncip=null;
 
             UdpClient client = new UdpClient();
-            IPEndPoint esServer = new IPEndPoint(IPAddress.Broadcast, esPort);
+            IPEndPoint esServer = new IPEndPoint(IPAddress.Parse(Properties.Settings.Default.DiscoveryAddress), esPort);
 
             byte[] buf = new byte[8];
             buf[0] = System.Convert.ToByte('A');
@@ -587,15 +587,15 @@ namespace DeviceManager.Classes
                     // Any other model name rejects the reply.
                     if (_modelname.IndexOf("N.TOP", StringComparison.CurrentCultureIgnoreCase) >= 0)
                     {
-                        temp_device.Model = DeviceModel.DS_I;
+                        temp_device.Model = DeviceModel.NTOP;
                     }
                     else if (_modelname.IndexOf("AC.TOP", StringComparison.CurrentCultureIgnoreCase) >= 0)
                     {
-                        temp_device.Model = DeviceModel.DS_II;
+                        temp_device.Model = DeviceModel.ACTOP;
                     }
                     else if (_modelname.IndexOf("AC-1200R", StringComparison.CurrentCultureIgnoreCase) >= 0)
                     {
-                        temp_device.Model = DeviceModel.Desire;
+                        temp_device.Model = DeviceModel.AC_1200R;
                     }
                     else
                     {
@@ -682,15 +682,15 @@ namespace DeviceManager.Classes
                     // reported.
                     if (device.ModelName.IndexOf("N.TOP", StringComparison.CurrentCultureIgnoreCase) >= 0)
                     {
-                        device.Model = DeviceModel.DS_I;
+                        device.Model = DeviceModel.NTOP;
                     }
                     else if (device.ModelName.IndexOf("AC.TOP", StringComparison.CurrentCultureIgnoreCase) >= 0)
                     {
-                        device.Model = DeviceModel.DS_II;
+                        device.Model = DeviceModel.ACTOP;
                     }
                     else if (device.ModelName.IndexOf("AC-1200R", StringComparison.CurrentCultureIgnoreCase) >= 0)
                     {
-                        device.Model = DeviceModel.Desire;
+                        device.Model = DeviceModel.AC_1200R;
                     }
                     else
                     {
@@ -704,11 +704,10 @@ namespace DeviceManager.Classes
                     // 12341 marks the reply as an NVR, which is never reported.
                     if (nDeviceType != (UInt16)12341)
                     {
-                        device.Type = DeviceType.IPCam;
+                        device.Type = DeviceType.Wireless;
                     }
                     else
                     {
-                        device.Type = DeviceType.NVR;
                         return;
                     }
 
@@ -737,7 +736,7 @@ namespace DeviceManager.Classes
                     // For example, bytes 50 00 give port 80.
                     device.HttpPort = BitConverter.ToUInt16(subBytes, 0);
 
-                    if (device.Type == DeviceType.IPCam)
+                    if (device.Type == DeviceType.Wireless)
                     {
                         // The credentials from the reply, or the defaults, are passed to the
                         // wireless settings together with both addresses.

@@ -1,5 +1,5 @@
 using System;
-using Components.Definition;
+using static Components.Definition;
 using DeviceManager.Panels;
 using System.Timers;
 
@@ -27,7 +27,7 @@ namespace DeviceManager.Classes
         #region Save Page Action
         public void SaveWirelessSetting(ManageWirelessSetttingValue WirelessSetttingValue, DeviceInformation m_Device)
         {
-            DeviceModel wlDeviceModel = DeviceModel.eWR8102_5G;
+            DeviceModel wlDeviceModel = DeviceModel.ACTOP_5G;
             if (m_WirelessDeviceSetting == null)
             {
                 m_WirelessDeviceSetting = new WirelessDeviceSetting(m_Device.IP, m_Device.Auto_IP, m_Device.HttpPort.ToString(), m_Device.Username, m_Device.Password);
@@ -70,15 +70,15 @@ namespace DeviceManager.Classes
                 m_WirelessDeviceSetting.SetWirelessClientLimit(WirelessSetttingValue.ClientLimit, m_Device.Model);
             }
             /*5G*/
-            if ((m_Device.Model == DeviceModel.eWR8102) || (m_Device.Model == DeviceModel.eWR8305))
+            if ((m_Device.Model == DeviceModel.ACTOP) || (m_Device.Model == DeviceModel.AC_1200R))
             {
-                if (m_Device.Model == DeviceModel.eWR8102)
+                if (m_Device.Model == DeviceModel.ACTOP)
                 {
-                    wlDeviceModel = DeviceModel.eWR8102_5G;
+                    wlDeviceModel = DeviceModel.ACTOP_5G;
                 }
-                else if (m_Device.Model == DeviceModel.eWR8305)
+                else if (m_Device.Model == DeviceModel.AC_1200R)
                 {
-                    wlDeviceModel = DeviceModel.eWR8305_5G;
+                    wlDeviceModel = DeviceModel.AC_1200R_5G;
                 }
                 if (WirelessSetttingValue.WirelessMode_5GisChanged)
                 {
@@ -115,7 +115,7 @@ namespace DeviceManager.Classes
 
         public void SaveWirelessSecuritySetting(ManageSecuritySetttingValue WirelessSecuritySetttingValue, DeviceInformation m_Device)
         {
-            DeviceModel wlDeviceModel = DeviceModel.eWR8102_5G;
+            DeviceModel wlDeviceModel = DeviceModel.ACTOP_5G;
             if (m_WirelessDeviceSetting == null)
             {
                 m_WirelessDeviceSetting = new WirelessDeviceSetting(m_Device.IP, m_Device.Auto_IP, m_Device.HttpPort.ToString(), m_Device.Username, m_Device.Password);
@@ -159,20 +159,20 @@ namespace DeviceManager.Classes
                 m_WirelessDeviceSetting.SetSecurityEncryptionKey(WirelessSecuritySetttingValue.PreShareKey, m_Device.Model);
             }
 
-            if (m_Device.Model == DeviceModel.eWR8305)
+            if (m_Device.Model == DeviceModel.AC_1200R)
             {
                 m_WirelessDeviceSetting.SetSystemUPnPEnable(WirelessSecuritySetttingValue.UPnP, m_Device.Model);
             }
             /*5G*/
-            if ((m_Device.Model == DeviceModel.eWR8102) || (m_Device.Model == DeviceModel.eWR8305))
+            if ((m_Device.Model == DeviceModel.ACTOP) || (m_Device.Model == DeviceModel.AC_1200R))
             {
-                if (m_Device.Model == DeviceModel.eWR8102)
+                if (m_Device.Model == DeviceModel.ACTOP)
                 {
-                    wlDeviceModel = DeviceModel.eWR8102_5G;
+                    wlDeviceModel = DeviceModel.ACTOP_5G;
                 }
-                else if (m_Device.Model == DeviceModel.eWR8305)
+                else if (m_Device.Model == DeviceModel.AC_1200R)
                 {
-                    wlDeviceModel = DeviceModel.eWR8305_5G;
+                    wlDeviceModel = DeviceModel.AC_1200R_5G;
                 }
                 if (WirelessSecuritySetttingValue.Encryption_5GisChecked)
                 {

@@ -176,9 +176,6 @@ namespace DeviceManager.Panels
                 case 0:
                     DeviceType = Components.Definition.DeviceType.Wireless;
                     break;
-                case 1:
-                    DeviceType = Components.Definition.DeviceType.Switch;
-                    break;
             }
             IP = textBox_IPAddress.Text;
             Port = textBox_HTTPPort.Text;
@@ -242,11 +239,11 @@ namespace DeviceManager.Panels
                                 // dialog still closes with OK.
                                 if (ModelName == "AldaTec N.TOP")
                                 {
-                                    DeviceName = m_WirelessDeviceSetting.GetSystemDeviceName(Components.Definition.DeviceModel.NBTOP);
+                                    DeviceName = m_WirelessDeviceSetting.GetSystemDeviceName(Components.Definition.DeviceModel.NTOP);
                                     
                                     #region Get MAC Address
-                                    string _MacAddress = m_WirelessDeviceSetting.GetDevInfo(Components.Definition.DeviceModel.NBTOP);
-                                    DeviceModel = Components.Definition.DeviceModel.NBTOP;
+                                    string _MacAddress = m_WirelessDeviceSetting.GetDevInfo(Components.Definition.DeviceModel.NTOP);
+                                    DeviceModel = Components.Definition.DeviceModel.NTOP;
                                     
                                     int start_position = _MacAddress.IndexOf("MAC Address:");
                                     if (start_position >= 0)
@@ -296,8 +293,8 @@ namespace DeviceManager.Panels
                                     DeviceName = "AldaTec AC-1200R";
                                     
                                     #region Get MAC Address
-                                    string _MacAddress = m_WirelessDeviceSetting.GetDevInfo(Components.Definition.DeviceModel.AC1200R);
-                                    DeviceModel = Components.Definition.DeviceModel.AC1200R;
+                                    string _MacAddress = m_WirelessDeviceSetting.GetDevInfo(Components.Definition.DeviceModel.AC_1200R);
+                                    DeviceModel = Components.Definition.DeviceModel.AC_1200R;
 
                                     int start_position = _MacAddress.IndexOf("MAC Address :", StringComparison.CurrentCultureIgnoreCase);
                                     if (start_position >= 0)

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Components.Definition;
+using static Components.Definition;
 using DeviceManager.Properties;
 
 namespace DeviceManager.Panels
@@ -75,7 +75,7 @@ namespace DeviceManager.Panels
         }
 
         Language m_Language;
-        UserType m_UserType = UserType.Enineer;
+        UserType m_UserType = UserType.User;
 
         TabPage m_TabPage = TabPage.ClientHistory;
 

@@ -1,5 +1,5 @@
 using Components;
-using Components.Definition;
+using static Components.Definition;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -19,7 +19,7 @@ namespace DeviceManager.Panels
         private ProfileData m_ProfileData;
         public ProfileData ProfileData { get { return m_ProfileData; } }
 
-        private UserType m_UserType = UserType.Viewer;
+        private UserType m_UserType = UserType.User;
 
         private IContainer components;
         private TableLayoutPanel tableLayoutPanel;
@@ -48,7 +48,7 @@ namespace DeviceManager.Panels
             m_Language = language;
             m_UserType = userType;
 
-            version.Text = Components.Definition.Definition.VERSION;
+            version.Text = Components.Definition.VERSION;
 
         }
 

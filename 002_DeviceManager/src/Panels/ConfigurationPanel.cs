@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Components;
-using Components.Definition;
+using static Components.Definition;
 using DeviceManager.Panels;
 
 namespace DeviceManager.Panels

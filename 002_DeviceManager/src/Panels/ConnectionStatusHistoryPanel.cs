@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Components.Definition;
+using static Components.Definition;
 
 namespace DeviceManager.Panels
 {
@@ -11,13 +11,13 @@ namespace DeviceManager.Panels
             ConnectionStatusHistory = 0
         }
 
-        private Language m_Language = null;
+        private Language m_Language;
 
         private TabPage m_TabPage = TabPage.ConnectionStatusHistory;
 
         private Label m_ActiveLB = null;
 
-        private UserType m_UserType = UserType.Operator;
+        private UserType m_UserType = UserType.User;
 
         public ConnectionStatusHistoryPanel()
         {

@@ -4,9 +4,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Components.Definition;
+using static Components.Definition;
 using Components.ImageButton;
-using Components.CultureManager.ResourceManagers;
 
 namespace DeviceManager.Panels
 {
@@ -17,8 +16,8 @@ namespace DeviceManager.Panels
         public delegate void DevicePanelEventHandler(object sender, DevicePanelEventArgs e); 
         public event DevicePanelEventHandler DevicePanelEvent = null;
 
-        private Language m_Language = null;
-        private UserType m_UserType = UserType.ADMIN;
+        private Language m_Language;
+        private UserType m_UserType = UserType.Administrator;
 
         private TabPage m_TabPage;
 

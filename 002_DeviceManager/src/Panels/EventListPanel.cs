@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Components;
-using Components.Definition;
+using static Components.Definition;
 
 namespace DeviceManager.Panels
 {
@@ -26,7 +26,7 @@ namespace DeviceManager.Panels
         private EventListPanelEventHandler OnEventListPanelEvent;
         public event EventListPanelEventHandler EventListPanelEvent { add { OnEventListPanelEvent += value; } remove { OnEventListPanelEvent -= value; } }
 
-        private UserType m_UserType = UserType.SYSTEM_OPERATOR;
+        private UserType m_UserType = UserType.User;
         private Language m_Language;
         #endregion
 

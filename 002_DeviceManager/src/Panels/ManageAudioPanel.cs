@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 
-using Components.Definition;
+using static Components.Definition;
 
 using System.ComponentModel;
 
@@ -33,7 +33,7 @@ namespace DeviceManager.Panels
 
         # endregion
 
-        private UserType m_UserType = UserType.Operator;
+        private UserType m_UserType = UserType.User;
         # region Constructor
 
         /// <summary>

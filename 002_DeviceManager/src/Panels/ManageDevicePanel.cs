@@ -260,12 +260,12 @@ namespace DeviceManager.Panels
                 label_WirelessDevice.Text = string.Format("Wireless Device({0})", m_DeviceList.APList.Count);
                 if (m_DeviceList.APList.Count > 0)
                 {
-                    UpdateList(Definition.DeviceType.AP, m_DeviceList, m_DeviceList.APList[0]);
+                    UpdateList(Definition.DeviceType.Wireless, m_DeviceList, m_DeviceList.APList[0]);
                 }
             }
             else
             {
-                UpdateList(Definition.DeviceType.AP, m_DeviceList, new Definition.DeviceInformation());
+                UpdateList(Definition.DeviceType.Wireless, m_DeviceList, new Definition.DeviceInformation());
             }
         }
 
@@ -295,7 +295,7 @@ namespace DeviceManager.Panels
 
             switch (deviceType)
             {
-                case Definition.DeviceType.AP:
+                case Definition.DeviceType.Wireless:
                     if (DeviceList.APList != null)
                     {
                         // Devices are counted per model by casting Model to int, so every Model
@@ -353,7 +353,7 @@ namespace DeviceManager.Panels
                     }
                     break;
 
-                case Definition.DeviceType.IPC:
+                case Definition.DeviceType.IPCamera:
                     if (m_DeviceList.IPCList != null)
                     {
                         AddGroup(string.Format("IP Camera ({0})", DeviceList.IPCList.Count));
@@ -553,7 +553,7 @@ namespace DeviceManager.Panels
             {
                 m_DeviceSelectionType = DeviceSelectionType.Wireless;
                 panel_IPC_top.Dock = DockStyle.Bottom;
-                UpdateList(Definition.DeviceType.AP, m_DeviceList, m_DeviceList.IPCList[0]);
+                UpdateList(Definition.DeviceType.Wireless, m_DeviceList, m_DeviceList.IPCList[0]);
             }
         }
 
@@ -563,7 +563,7 @@ namespace DeviceManager.Panels
             {
                 m_DeviceSelectionType = DeviceSelectionType.IPCamera;
                 panel_IPC_top.Dock = DockStyle.Top;
-                UpdateList(Definition.DeviceType.IPC, m_DeviceList, m_DeviceList.IPCList[0]);
+                UpdateList(Definition.DeviceType.IPCamera, m_DeviceList, m_DeviceList.IPCList[0]);
             }
         }
 
@@ -660,7 +660,7 @@ namespace DeviceManager.Panels
                                 hide = true;
                             }
                         }
-                        else if (model == Definition.DeviceModel.AC1200R)
+                        else if (model == Definition.DeviceModel.AC_1200R)
                         {
                             hide = control.Text.IndexOf("1200R") < 0;
                         }
@@ -1032,45 +1032,45 @@ namespace DeviceManager.Panels
             // afterwards.
             if (!imageButton_MultipleDevices.Checked)
             {
-                if (device.Type == Definition.DeviceType.AP)
+                if (device.Type == Definition.DeviceType.Wireless)
                 {
                     // Removes by MAC, so duplicates of the same MAC all go.
                     m_DeviceList.APList.RemoveAll(item => item.MAC == device.MAC);
                     if (m_DeviceList.APList.Count > 0)
                     {
-                        UpdateList(Definition.DeviceType.AP, m_DeviceList, m_DeviceList.APList[0]);
+                        UpdateList(Definition.DeviceType.Wireless, m_DeviceList, m_DeviceList.APList[0]);
                     }
                     else
                     {
-                        UpdateList(Definition.DeviceType.AP, m_DeviceList, new Definition.DeviceInformation());
+                        UpdateList(Definition.DeviceType.Wireless, m_DeviceList, new Definition.DeviceInformation());
                     }
                 }
-                if (device.Type == Definition.DeviceType.IPC)
+                if (device.Type == Definition.DeviceType.IPCamera)
                 {
                     m_DeviceList.IPCList.Remove(device);
                     if (m_DeviceList.IPCList.Count > 0)
                     {
-                        UpdateList(Definition.DeviceType.AP, m_DeviceList, m_DeviceList.IPCList[0]);
+                        UpdateList(Definition.DeviceType.Wireless, m_DeviceList, m_DeviceList.IPCList[0]);
                     }
                     else
                     {
-                        UpdateList(Definition.DeviceType.AP, m_DeviceList, new Definition.DeviceInformation());
+                        UpdateList(Definition.DeviceType.Wireless, m_DeviceList, new Definition.DeviceInformation());
                     }
                 }
                 XmlParser.SaveDeviceData(m_DeviceList);
             }
             else
             {
-                if (device.Type == Definition.DeviceType.AP)
+                if (device.Type == Definition.DeviceType.Wireless)
                 {
                     m_DeviceList.APList.RemoveAll(item => item.PrepareSetting);
                     if (m_DeviceList.APList.Count > 0)
                     {
-                        UpdateList(Definition.DeviceType.AP, m_DeviceList, m_DeviceList.APList[0]);
+                        UpdateList(Definition.DeviceType.Wireless, m_DeviceList, m_DeviceList.APList[0]);
                     }
                     else
                     {
-                        UpdateList(Definition.DeviceType.AP, m_DeviceList, new Definition.DeviceInformation());
+                        UpdateList(Definition.DeviceType.Wireless, m_DeviceList, new Definition.DeviceInformation());
                     }
                 }
                 XmlParser.SaveDeviceData(m_DeviceList);
@@ -1081,11 +1081,11 @@ namespace DeviceManager.Panels
         {
             if (m_DeviceList.APList != null && m_DeviceList.APList.Count > 0)
             {
-                UpdateList(Definition.DeviceType.AP, m_DeviceList, m_DeviceList.APList[0]);
+                UpdateList(Definition.DeviceType.Wireless, m_DeviceList, m_DeviceList.APList[0]);
             }
             else
             {
-                UpdateList(Definition.DeviceType.AP, m_DeviceList, new Definition.DeviceInformation());
+                UpdateList(Definition.DeviceType.Wireless, m_DeviceList, new Definition.DeviceInformation());
             }
         }
 

@@ -2,7 +2,7 @@ namespace DeviceManager.Panels
 {
     #region References
 
-    using Components.Definition;
+    using static Components.Definition;
     using System;
     using System.Collections.Generic;
 

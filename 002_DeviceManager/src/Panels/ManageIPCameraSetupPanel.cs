@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using Components;
-using Components.Definition;
+using static Components.Definition;
 using System.Windows.Forms;
 
 namespace DeviceManager.Panels
@@ -42,7 +42,7 @@ namespace DeviceManager.Panels
             System,
         }
 
-        private Definition.Language m_Language = null;
+        private Definition.Language m_Language;
 
         private Definition.UserType m_UserType = Definition.UserType.User;
         private bool m_ShowMultiCheck = false;
@@ -90,7 +90,7 @@ namespace DeviceManager.Panels
             }
         }
 
-        private DeviceInformation m_Device = null;
+        private DeviceInformation m_Device;
         /// <summary>
         /// The device goes only to the section now visible. Other sections get it when they are
         /// next switched to, through SwitchTab.

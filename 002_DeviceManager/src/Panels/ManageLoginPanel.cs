@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Net.NetworkInformation;
 using System.Threading;
-using Components.Definition;
+using static Components.Definition;
 
 namespace DeviceManager.Panels
 {
@@ -403,7 +403,7 @@ namespace DeviceManager.Panels
         {
             // This model hides the device name row, and SaveSettting still reads whatever text the
             // hidden box holds.
-            if (m_Device.Model == DeviceModel.AC1200PRO)
+            if (m_Device.Model == DeviceModel.AC_1200R)
             {
                 textBox_DeviceName.Visible = false;
                 label_DeviceName.Visible = false;
@@ -424,7 +424,7 @@ namespace DeviceManager.Panels
             textBox_IPAddress.Text = m_Device.IP;
 
             // 讀取Http Port
-            if (m_Device.Model == DeviceModel.AC1200PRO)
+            if (m_Device.Model == DeviceModel.AC_1200R)
                 textBox_HTTPPort.Text = "80";
             else
                 textBox_HTTPPort.Text = m_Device.HttpPort.ToString();
@@ -445,15 +445,15 @@ namespace DeviceManager.Panels
 
             // Only these models get a name from the setting object. Any other model gets an empty
             // name, which then replaces DeviceName below.
-            if (m_Device.Model == DeviceModel.PR)
+            if (m_Device.Model == DeviceModel.NTOP)
             {
-                name_ = m_WirelessDeviceSetting.GetSystemDeviceName(DeviceModel.PR);
+                name_ = m_WirelessDeviceSetting.GetSystemDeviceName(DeviceModel.NTOP);
             }
-            else if (m_Device.Model == DeviceModel.OC30PR)
+            else if (m_Device.Model == DeviceModel.ACTOP)
             {
-                name_ = m_WirelessDeviceSetting.GetSystemDeviceName(DeviceModel.OC30PR);
+                name_ = m_WirelessDeviceSetting.GetSystemDeviceName(DeviceModel.ACTOP);
             }
-            else if (m_Device.Model == DeviceModel.AC1200PRO)
+            else if (m_Device.Model == DeviceModel.AC_1200R)
             {
                 name_ = "AC-1200R";
             }
@@ -474,7 +474,7 @@ namespace DeviceManager.Panels
             textBox_IPAddress.Text = m_Device.IP;
 
             // 讀取Http Port
-            if (m_Device.Model == DeviceModel.AC1200PRO)
+            if (m_Device.Model == DeviceModel.AC_1200R)
                 textBox_HTTPPort.Text = "80";
             else
                 textBox_HTTPPort.Text =m_Device.HttpPort.ToString();

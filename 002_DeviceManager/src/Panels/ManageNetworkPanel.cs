@@ -5,10 +5,9 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using Components;
-using Components.Definition;
-using Components.CustomAlertBox;
+using static Components.Definition;
 using DeviceManager.Classes;
-using CultureManager;
+using Components.CultureManager;
 
 namespace DeviceManager.Panels
 {
@@ -258,9 +257,9 @@ namespace DeviceManager.Panels
                     // The WAN block is only editable for an AP Router that is not one of these
                     // three models. Every other device gets it greyed out and nothing is sent for
                     // WAN.
-                    if (m_Device.Model == DeviceModel.PC339 ||
-                        m_Device.Model == DeviceModel.PC392 ||
-                        m_Device.Model == DeviceModel.PC506 ||
+                    if (m_Device.Model == DeviceModel.NTOP ||
+                        m_Device.Model == DeviceModel.ACTOP ||
+                        m_Device.Model == DeviceModel.AC_1200R ||
                         m_WirelessDeviceSetting.GetWirelessMode() != "AP Router")
                     {
                         WANEnabled(false);
@@ -434,7 +433,7 @@ namespace DeviceManager.Panels
                 // This model accepts only a static address, so its combo offers just "Static IP".
                 // Index 0 then means static, not DHCP, which
                 // comboBox_DHCPStaticIP_SelectedIndexChanged does not take into account.
-                if (m_Device.Model == DeviceModel.PC506)
+                if (m_Device.Model == DeviceModel.AC_1200R)
                 {
                     this.comboBox_DHCPStaticIP.Items.Clear();
                     this.comboBox_DHCPStaticIP.Items.AddRange(new object[] { "Static IP" });
@@ -652,7 +651,7 @@ namespace DeviceManager.Panels
                     if (netValue.LANDNS != null)
                         textBox_LANDNS.Text = netValue.LANDNS;
             }
-            if (m_Device.Model == DeviceModel.PC506)
+            if (m_Device.Model == DeviceModel.AC_1200R)
             {
                 textBox_LANGateway.Enabled = false;
                 textBox_LANDNS.Enabled = false;
@@ -666,7 +665,7 @@ namespace DeviceManager.Panels
             }
             // These two models have no WAN side, so the WAN fields are emptied and the type combo
             // is set to no selection (-1).
-            if (m_Device.Model == DeviceModel.PC339 || m_Device.Model == DeviceModel.PC392)
+            if (m_Device.Model == DeviceModel.NTOP || m_Device.Model == DeviceModel.ACTOP)
             {
                 WANEnabled(false);
                 comboBox_WANType.SelectedIndex = -1;

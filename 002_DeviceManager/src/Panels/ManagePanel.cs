@@ -1,6 +1,6 @@
 using System;
 using Components;
-using Components.Definition;
+using static Components.Definition;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;

@@ -4,7 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
-using Components.Definition;
+using static Components.Definition;
 using Components.ImageButton;
 
 #endregion
@@ -28,7 +28,7 @@ namespace DeviceManager.Panels
             }
         }
 
-        private UserType m_UserType = UserType.Root;
+        private UserType m_UserType = UserType.Administrator;
 
         #endregion
 

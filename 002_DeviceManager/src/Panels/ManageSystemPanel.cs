@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
 using DeviceManager.Classes;
-using Components.Definition;
+using static Components.Definition;
 
 namespace DeviceManager.Panels
 {
@@ -355,7 +355,7 @@ namespace DeviceManager.Panels
             textBox_Password.Text = m_WirelessDeviceSetting.SetSystemPassword(textBox_Password.Text, m_Device.Model);
 
             // NetStack devices never take the device name into the record.
-            if (m_Device.Model != DeviceModel.NetStack)
+            if (m_Device.Model != DeviceModel.AC_1200R)
                 m_Device.DeviceName = textBox_DeviceName.Text;
 
             m_Device.Username = textBox_Username.Text;
@@ -555,10 +555,6 @@ namespace DeviceManager.Panels
         {
             switch (m_DeviceType)
             {
-                case DeviceType.Cellular:
-                    imageButton_UpdateFirmware.Visible = true;
-                    button_ResetFactoryExcludingNS.Enabled = false;
-                    break;
                 case DeviceType.Wireless:
                     imageButton_UpdateFirmware.Visible = true;
                     button_ResetFactoryExcludingNS.Enabled = true;
@@ -595,7 +591,7 @@ namespace DeviceManager.Panels
                 this.tableLayoutPanel.ColumnStyles[1].SizeType = SizeType.Absolute;
                 this.tableLayoutPanel.ColumnStyles[1].Width = 31;
 
-                if (m_Device.Model == DeviceModel.NetStack)
+                if (m_Device.Model == DeviceModel.AC_1200R)
                 {
                     this.imageButton_DeviceName.Visible = false;
                     this.imageButton_DateTime.Visible = false;
@@ -613,7 +609,7 @@ namespace DeviceManager.Panels
 
                 // Even when the column is hidden, the NetStack name and time check buttons are
                 // kept hidden so they do not reappear when the column is shown again.
-                if (m_Device.Model == DeviceModel.NetStack)
+                if (m_Device.Model == DeviceModel.AC_1200R)
                 {
                     this.imageButton_DeviceName.Visible = false;
                     this.imageButton_DateTime.Visible = false;
@@ -709,7 +705,7 @@ namespace DeviceManager.Panels
 
                         // NetStack devices have no editable name or clock here, so those controls
                         // and their multi-select check buttons are hidden or disabled.
-                        if(m_Device.Model == DeviceModel.NetStack)
+                        if(m_Device.Model == DeviceModel.AC_1200R)
                         {
                             label_DeviceName.Visible = false;
                             textBox_DeviceName.Visible = false;
@@ -1282,7 +1278,7 @@ namespace DeviceManager.Panels
 
             // Applied after every toggle so unchecking another action never brings back the
             // NetStack name and time check buttons.
-            if (m_Device.Model == DeviceModel.NetStack)
+            if (m_Device.Model == DeviceModel.AC_1200R)
             {
                 this.imageButton_DeviceName.Visible = false;
                 this.imageButton_DateTime.Visible = false;

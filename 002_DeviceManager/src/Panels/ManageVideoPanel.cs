@@ -1,4 +1,4 @@
-using Components.Definition;
+using static Components.Definition;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -79,11 +79,8 @@ namespace DeviceManager.Panels
         {
             switch (m_DeviceType)
             {
-                case DeviceType.Camera:
+                case DeviceType.IPCamera:
                     panel_Streaming.Visible = false;
-                    break;
-                case DeviceType.Encoder:
-                    panel_Streaming.Visible = true;
                     break;
                 default:
                     break;

@@ -6,7 +6,7 @@ namespace DeviceManager.Panels
     using System.Drawing;
     using System.Windows.Forms;
     using Components.CustomScrollBar;
-    using Components.Definition;
+    using static Components.Definition;
     using Components.ImageButton;
     using DeviceManager.Classes;
 
@@ -94,7 +94,7 @@ namespace DeviceManager.Panels
         private Components.ImageButton.ImageButton imageButton1_check;
 
         //User Type
-        private UserType m_UserType = UserType.administrator;
+        private UserType m_UserType = UserType.Administrator;
 
         protected override CreateParams CreateParams
         {
@@ -286,7 +286,7 @@ namespace DeviceManager.Panels
             bool bFoundSameDevice = false;
 
             // Compare devices with AP list
-            if (this.m_DeviceList.APList != null && device.Type == DeviceType.AP)
+            if (this.m_DeviceList.APList != null && device.Type == DeviceType.Wireless)
             {
                 for (int i = 0; i < this.m_DeviceList.APList.Count; i++)
                 {
@@ -298,7 +298,7 @@ namespace DeviceManager.Panels
             }
 
             // Compare devices with IPC list
-            if (this.m_DeviceList.IPCList != null && device.Type == DeviceType.IPCam)
+            if (this.m_DeviceList.IPCList != null && device.Type == DeviceType.IPCamera)
             {
                 for (int i = 0; i < this.m_DeviceList.IPCList.Count; i++)
                 {
@@ -345,10 +345,10 @@ namespace DeviceManager.Panels
 
             switch (type)
             {
-                case DeviceType.AP:
+                case DeviceType.Wireless:
                     sTypeName = "AP";
                     break;
-                case DeviceType.IPCam:
+                case DeviceType.IPCamera:
                     sTypeName = "IP Cam";
                     break;
                 default:
@@ -382,10 +382,10 @@ namespace DeviceManager.Panels
 
                     switch (m_SearchDeviceList[i].Type)
                     {
-                        case DeviceType.AP:
+                        case DeviceType.Wireless:
                             m_DeviceList.APList.Add(m_SearchDeviceList[i]);
                             break;
-                        case DeviceType.IPCam:
+                        case DeviceType.IPCamera:
                             m_DeviceList.IPCList.Add(m_SearchDeviceList[i]);
                             break;
                         default:

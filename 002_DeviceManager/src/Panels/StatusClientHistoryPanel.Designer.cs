@@ -156,7 +156,7 @@ namespace DeviceManager.Panels
             // pictureBox_Hint
             // 
             this.pictureBox_Hint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.pictureBox_Hint.BackgroundImage = global::DeviceManager.Properties.Resources._;
+            this.pictureBox_Hint.BackgroundImage = global::DeviceManager.Properties.Resources.ExclamationImage;
             this.pictureBox_Hint.Location = new System.Drawing.Point(878, 6);
             this.pictureBox_Hint.Name = "pictureBox_Hint";
             this.pictureBox_Hint.Size = new System.Drawing.Size(16, 16);

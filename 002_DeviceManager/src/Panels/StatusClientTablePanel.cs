@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
-using Components.Definition;
+using static Components.Definition;
 using Components.UserListView;
 
 namespace DeviceManager.Panels
@@ -13,7 +13,7 @@ namespace DeviceManager.Panels
     {
         private Language m_Language;
         //user功能分类
-        private UserType m_UserType = UserType.NORMAL_USER;
+        private UserType m_UserType = UserType.User;
 
         #region Default Windows Media Player Style
 

@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Components.Definition;
+using static Components.Definition;
 
 
 namespace DeviceManager.Panels
@@ -43,7 +43,7 @@ namespace DeviceManager.Panels
         /// <summary>
         /// The parameterless constructor keeps ADMIN and leaves m_Language unset.
         /// </summary>
-        private UserType m_UserType = UserType.ADMIN;
+        private UserType m_UserType = UserType.Administrator;
 
         public StatusIPCameraDevicePanel()
         {

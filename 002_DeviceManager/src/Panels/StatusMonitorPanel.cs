@@ -21,8 +21,8 @@ namespace DeviceManager.Panels
 
         private Components.Definition.Devices m_DeviceList = new Components.Definition.Devices();
         private ClientHistoryHintForm m_HintForm = null;
-        private Components.Definition.Language m_Language = null;
-        private Components.Definition.UserType m_UserType = Components.Definition.UserType.Root;
+        private Components.Definition.Language m_Language;
+        private Components.Definition.UserType m_UserType = Components.Definition.UserType.Administrator;
         private TabPage m_TabPage = TabPage.Wireless;
         private System.Windows.Forms.Label m_ActiveLB = null;
         StatusWirelessDevicePanel m_StatusWirelessDevicePanel = null;
@@ -52,10 +52,10 @@ namespace DeviceManager.Panels
             {
                 if (m_DeviceList.APList != null)
                     m_DeviceList.APList.Clear();
-                m_DeviceList.APList = new List<DeviceManager.Components.Definition.DeviceInformation>(value.APList);
+                m_DeviceList.APList = new List<Components.Definition.DeviceInformation>(value.APList);
                 if (m_DeviceList.IPCList != null)
                     m_DeviceList.IPCList.Clear();
-                m_DeviceList.IPCList = new List<DeviceManager.Components.Definition.DeviceInformation>(value.IPCList);
+                m_DeviceList.IPCList = new List<Components.Definition.DeviceInformation>(value.IPCList);
             }
             get { return m_DeviceList; }
         }

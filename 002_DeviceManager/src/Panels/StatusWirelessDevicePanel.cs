@@ -3,7 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Components;
-using Components.Definition;
+using static Components.Definition;
 using Components.UserListView;
 using Components.CustomScrollBar;
 
@@ -11,7 +11,7 @@ namespace DeviceManager.Panels
 {
 	public class StatusWirelessDevicePanel : UserControl
 	{
-        private UserType m_UserType = UserType.Admin;
+        private UserType m_UserType = UserType.Administrator;
 
 		private Definition.Language m_Language;
 		

@@ -12,5 +12,16 @@ namespace DeviceManager.Properties {
                 return defaultInstance;
             }
         }
+        
+        /// <summary>
+        /// Where the access point discovery request is sent.
+        /// </summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("255.255.255.255")]
+        public string DiscoveryAddress {
+            get {
+                return ((string)(this["DiscoveryAddress"]));
+            }
+        }
     }
 }
