@@ -112,7 +112,7 @@ namespace DeviceManager.Panels
             panel_top.Controls.Add(category);
             panel_top.Controls.Add(panel_IconLine);
 
-            Panel panel_Bottom = new Panel { Dock = DockStyle.Bottom, Height = 75, BackgroundImage = Resources.setup_down_middle };
+            Panel panel_Bottom = new Panel { Dock = DockStyle.Bottom, Size = new Size(625, 75), BackgroundImage = Resources.setup_down_middle };
             imageButton_Save = NewButton("Save", Resources.btn_save_off, Resources.btn_save_on, Color.White, 428);
             imageButton_Cancel = NewButton("Cancel", Resources.btn_cancel_off, Resources.btn_cancel_on, Color.DimGray, 512);
             imageButton_Save.Click += new EventHandler(imageButton_Save_Click);

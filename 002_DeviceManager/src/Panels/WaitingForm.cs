@@ -125,6 +125,12 @@ namespace DeviceManager.Panels
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
+			// Callers end the modal wait by disposing the form; closing it first ends
+			// ShowDialog the usual way, so the owner window is enabled again.
+			if( disposing && Modal )
+			{
+				Close();
+			}
 			if( disposing )
 			{
 				if(components != null)
