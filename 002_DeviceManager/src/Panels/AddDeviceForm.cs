@@ -299,7 +299,7 @@ namespace DeviceManager.Panels
                                     int start_position = _MacAddress.IndexOf("MAC Address :", StringComparison.CurrentCultureIgnoreCase);
                                     if (start_position >= 0)
                                     {
-                                        MAC = _MacAddress.Substring(start_position, 26);
+                                        MAC = _MacAddress.Substring(start_position, 30);
                                     }
 
                                     MAC = MAC.Replace("MAC Address :", "").ToUpper();
