@@ -1377,6 +1377,7 @@ namespace DeviceManager.Panels
             // 
             // panel_IPC_top
             // 
+            this.panel_IPC_top.Controls.Add(this.label_IPCDevice);
             this.panel_IPC_top.Controls.Add(this.panel_IPC_middle);
             this.panel_IPC_top.Controls.Add(this.panel_IPC_right);
             this.panel_IPC_top.Controls.Add(this.panel_IPC_left);
@@ -1385,6 +1386,7 @@ namespace DeviceManager.Panels
             this.panel_IPC_top.Name = "panel_IPC_top";
             this.panel_IPC_top.Size = new Size(829, 42);
             this.panel_IPC_top.TabIndex = 14;
+            this.panel_IPC_top.MouseClick += new MouseEventHandler(this.panel_SelectIPCamera_MouseClick);
             // 
             // panel_IPC_middle
             // 
@@ -1415,6 +1417,7 @@ namespace DeviceManager.Panels
             this.label_IPCDevice.Name = "label_IPCDevice";
             this.label_IPCDevice.Size = new Size(100, 23);
             this.label_IPCDevice.TabIndex = 0;
+            this.label_IPCDevice.MouseClick += new MouseEventHandler(this.panel_SelectIPCamera_MouseClick);
             // 
             // panel1
             // 

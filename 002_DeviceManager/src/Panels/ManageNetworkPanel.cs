@@ -606,7 +606,9 @@ namespace DeviceManager.Panels
                             );
                     }
                     System.Threading.Thread ipcamTestThread = new System.Threading.Thread(DoTesting);
+                    m_WaitingForm = new WaitingForm("Loading");
                     ipcamTestThread.Start();
+                    m_WaitingForm.ShowDialog();
                     break;
             }
         }

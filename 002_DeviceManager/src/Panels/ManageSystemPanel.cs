@@ -446,6 +446,7 @@ namespace DeviceManager.Panels
 
             // The device is loaded from stored XML data before it is matched against the list.
             Components.XmlParser.LoadSpecificDeviceData(ref m_Device);
+            Components.XmlParser.LoadDeviceData(ref m_DeviceList);
 
             this.event_customer = new Customer(ref this.m_DeviceList, "System");
 
