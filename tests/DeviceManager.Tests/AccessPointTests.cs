@@ -5,7 +5,7 @@ using static Components.Definition;
 
 namespace DeviceManager.Tests
 {
-    public class AccessPointTests : IClassFixture<StandIn>
+    public class AccessPointTests : StandIn
     {
         private static WirelessDeviceSetting Client(DeviceInformation device)
         {

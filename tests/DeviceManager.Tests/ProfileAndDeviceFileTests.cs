@@ -7,7 +7,7 @@ using static Components.Definition;
 
 namespace DeviceManager.Tests
 {
-    public class ProfileAndDeviceFileTests : IClassFixture<StandIn>
+    public class ProfileAndDeviceFileTests : StandIn
     {
         private static ProfileData LoadProfile()
         {
@@ -74,6 +74,8 @@ namespace DeviceManager.Tests
                 APList = new List<DeviceInformation> { saved },
                 IPCList = new List<DeviceInformation> { camera }
             };
+            Devices none = new Devices();
+            Assert.True(XmlParser.LoadDeviceData(ref none));
             Assert.True(XmlParser.SaveDeviceData(file));
 
             DeviceInformation stale = saved;

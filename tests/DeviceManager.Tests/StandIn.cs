@@ -13,7 +13,8 @@ using static Components.Definition;
 namespace DeviceManager.Tests
 {
     /// <summary>
-    /// Starts stubs/device_standin.py once for the test run and gives each test a fresh working
+    /// Starts stubs/device_standin.py once for the test run and gives each test (each test class
+    /// derives from it) a fresh working
     /// directory, since XmlParser reads and writes profile.xml and devices.xml there.
     /// </summary>
     public class StandIn : IDisposable
@@ -23,6 +24,9 @@ namespace DeviceManager.Tests
         public StandIn()
         {
             Directory.SetCurrentDirectory(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "dm-test-" + Guid.NewGuid().ToString("N"))).FullName);
+            // The runner, not DeviceManager.exe, is the entry program here, so its config file
+            // does not hold the program's settings: the discovery address is set here.
+            DeviceManager.Properties.Settings.Default["DiscoveryAddress"] = "127.0.0.1";
             if (s_Process != null)
                 return;
             string dir = AppDomain.CurrentDomain.BaseDirectory;
@@ -77,7 +81,7 @@ namespace DeviceManager.Tests
         /// </summary>
         public static void AnsweringDialogs(Action action)
         {
-            using (var timer = new Timer { Interval = 200 })
+            using (var timer = new Timer { Interval = 1500 })
             {
                 timer.Tick += delegate
                 {

@@ -134,6 +134,7 @@ namespace DeviceManager.Panels
         {
             return new Components.ImageButton.ImageButton
             {
+                Name = "imageButton_" + text,
                 Text = text,
                 NormalImage = normal,
                 HoverImage = hover,

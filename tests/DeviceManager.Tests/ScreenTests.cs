@@ -1,0 +1,176 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Components;
+using Components.ImageButton;
+using DeviceManager.Classes;
+using DeviceManager.Panels;
+using Xunit;
+using static Components.Definition;
+
+namespace DeviceManager.Tests
+{
+    /// <summary>
+    /// The jobs driven through the program's own panels, as a user clicks them.
+    /// </summary>
+    public class ScreenTests : StandIn
+    {
+        private static Form Host(Control control)
+        {
+            Form host = new Form { Width = 1172, Height = 700 };
+            control.Dock = DockStyle.Fill;
+            host.Controls.Add(control);
+            return host;
+        }
+
+        private static Devices SavedAccessPoints()
+        {
+            Devices devices = new Devices
+            {
+                APList = new List<DeviceInformation> { StandIn.AccessPoint(DeviceModel.NTOP), StandIn.AccessPoint(DeviceModel.ACTOP), StandIn.AccessPoint(DeviceModel.AC_1200R) },
+                IPCList = new List<DeviceInformation>()
+            };
+            LoadDevices();
+            XmlParser.SaveDeviceData(devices);
+            return devices;
+        }
+
+        private static Devices LoadDevices()
+        {
+            Devices devices = new Devices();
+            XmlParser.LoadDeviceData(ref devices);
+            return devices;
+        }
+
+        [Fact]
+        public void SearchListsTheAccessPointsAndAddSavesTheTickedOnes()
+        {
+            SearchAddPanel panel = new SearchAddPanel(Language.English, UserType.Administrator);
+            panel.DeviceList = LoadDevices();
+            List<SearchAddPanelEventArgs.TYPE> events = new List<SearchAddPanelEventArgs.TYPE>();
+            panel.SearchAddPanelEvent += (sender, e) => events.Add(e.Type);
+            using (Form host = Host(panel))
+            {
+                host.Show();
+                // The user's Search; the search the panel starts on its first paint is not waited for.
+                typeof(SearchAddPanel).GetField("_firstTime", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(panel, false);
+                StandIn.Click(StandIn.Find<ImageButton>(panel, "imageButton_Search"));
+                Assert.Equal("AC-1200R AP", StandIn.Find<Label>(panel, "lb_Name_003").Text);
+                Assert.Equal("AP", StandIn.Find<Label>(panel, "lb_Type_003").Text);
+
+                StandIn.Click(StandIn.Find<ImageButton>(panel, "imageButton_SelectAll"));
+                StandIn.Click(StandIn.Find<ImageButton>(panel, "imageButton_Add"));
+            }
+
+            Devices saved = LoadDevices();
+            Assert.Equal(new[] { DeviceModel.NTOP, DeviceModel.ACTOP, DeviceModel.AC_1200R }, saved.APList.ConvertAll(d => d.Model).ToArray());
+            Assert.Equal(new[] { "127.0.0.11", "127.0.0.12", "127.0.0.13" }, saved.APList.ConvertAll(d => d.IP).ToArray());
+            Assert.Equal("00-1A-2B-00-00-12", saved.APList[1].MAC);
+            Assert.Equal(SearchAddPanelEventArgs.TYPE.Add, Assert.Single(events));
+        }
+
+        [Fact]
+        public void LoginTabSaveWritesTheNameToTheDeviceAndToTheDeviceFile()
+        {
+            SavedAccessPoints();
+            ManagePanel panel = new ManagePanel(Language.English, UserType.Administrator);
+            using (Form host = Host(panel))
+            {
+                host.Show();
+                ManageWirelessSetupPanel setup = StandIn.Find<ManageWirelessSetupPanel>(panel, "wirelessSetupPanel");
+                DeviceInformation device = StandIn.AccessPoint(DeviceModel.NTOP);
+                StandIn.AnsweringDialogs(() => setup.Device = device);
+                TextBox name = StandIn.Find<TextBox>(setup, "textBox_DeviceName");
+                Assert.Equal(StandIn.Value(device, "System", "DeviceName"), name.Text);
+
+                name.Text = "Reception";
+                StandIn.AnsweringDialogs(() => StandIn.Click(StandIn.Find<ImageButton>(setup, "imageButton_Save")));
+
+                Assert.Equal("Reception", StandIn.Value(device, "System", "DeviceName"));
+            }
+            Assert.Equal("Reception", LoadDevices().APList[0].DeviceName);
+        }
+
+        private static ManageWirelessSetupPanel ShowTab(Form host, Devices devices, string tab, DeviceModel model)
+        {
+            ManageWirelessSetupPanel setup = new ManageWirelessSetupPanel(devices);
+            host.Controls.Add(setup);
+            host.Show();
+            StandIn.Click(StandIn.Find<Label>(setup, "label_" + tab));
+            setup.Device = StandIn.AccessPoint(model);
+            return setup;
+        }
+
+        [Fact]
+        public void WirelessTabSaveWritesBothBands()
+        {
+            using (Form host = new Form())
+            {
+                ManageWirelessSetupPanel setup = ShowTab(host, SavedAccessPoints(), "Wireless", DeviceModel.AC_1200R);
+                Assert.True(StandIn.Find<TextBox>(setup, "SSID_5G").Visible);
+                StandIn.Find<TextBox>(setup, "SSID").Text = "Hall";
+                StandIn.Find<TextBox>(setup, "Channel_5G").Text = "44";
+                StandIn.Find<CheckBox>(setup, "BroadcastSSID").Checked = true;
+                StandIn.AnsweringDialogs(() => StandIn.Click(StandIn.Find<ImageButton>(setup, "imageButton_Save")));
+            }
+            DeviceInformation device = StandIn.AccessPoint(DeviceModel.AC_1200R);
+            Assert.Equal("Hall", StandIn.Value(device, "Wireless", "SSID"));
+            Assert.Equal("1", StandIn.Value(device, "Wireless", "BroadcastSSID"));
+            Assert.Equal("44", StandIn.Value(device, "Wireless5G", "Channel"));
+        }
+
+        [Fact]
+        public void SecurityTabSaveWritesTheChosenEncryption()
+        {
+            using (Form host = new Form())
+            {
+                ManageWirelessSetupPanel setup = ShowTab(host, SavedAccessPoints(), "Security", DeviceModel.NTOP);
+                Assert.False(StandIn.Find<TextBox>(setup, "Encryption_5G").Visible);
+                Assert.False(StandIn.Find<CheckBox>(setup, "UPnP").Visible);
+                StandIn.Find<CheckBox>(setup, "EncryptionisChecked").Checked = true;
+                StandIn.Find<TextBox>(setup, "Encryption").Text = "WPA";
+                StandIn.Find<TextBox>(setup, "WPACipherSuite").Text = "TKIP+AES";
+                StandIn.Find<TextBox>(setup, "KeyFormat").Text = "Passphrase";
+                StandIn.Find<TextBox>(setup, "PreShareKey").Text = "lobby-key";
+                StandIn.AnsweringDialogs(() => StandIn.Click(StandIn.Find<ImageButton>(setup, "imageButton_Save")));
+            }
+            DeviceInformation device = StandIn.AccessPoint(DeviceModel.NTOP);
+            Assert.Equal("WPA", StandIn.Value(device, "Security", "Encryption"));
+            Assert.Equal("TKIP+AES", StandIn.Value(device, "Security", "WPACipher"));
+            Assert.Equal("lobby-key", StandIn.Value(device, "Security", "PSK"));
+        }
+
+        [Fact]
+        public void SeveralTickedDevicesGetTheWirelessTabThroughSaveSetting()
+        {
+            Devices devices = SavedAccessPoints();
+            List<ManageWirelessSetupPanelEventArgs> raised = new List<ManageWirelessSetupPanelEventArgs>();
+            using (Form host = new Form())
+            {
+                ManageWirelessSetupPanel setup = ShowTab(host, devices, "Wireless", DeviceModel.NTOP);
+                setup.ShowMultipleCheck = true;
+                setup.ManageWirelessSetupPanelEvent += (sender, e) => raised.Add(e);
+                StandIn.Find<TextBox>(setup, "ClientLimit").Text = "12";
+                StandIn.Click(StandIn.Find<ImageButton>(setup, "imageButton_Save"));
+            }
+            ManageWirelessSetupPanelEventArgs saved = Assert.Single(raised);
+            Assert.Equal(ManageWirelessSetupPanelEventArgs.TYPE.SaveSetting, saved.Type);
+            Assert.True(saved.SettingValue.WirelessSetttingValueisChanged);
+            Assert.True(saved.SettingValue.WirelessSetttingValue.ClientLimitisChanged);
+            Assert.Equal("12", saved.SettingValue.WirelessSetttingValue.ClientLimit);
+        }
+
+        [Fact]
+        public void CameraValuesAreReadFromTheCamera()
+        {
+            IPCameraDeviceSetting camera = new IPCameraDeviceSetting("127.0.0.20", "8090", "admin", "aldatec");
+
+            Assert.Equal("Lobby Camera", camera.GetSystemDeviceName());
+            Assert.Equal("AldaTec IPCam", camera.GetSystemModelName());
+            Assert.NotNull(camera.GetSnapshot());
+            Assert.Equal("Static IP", camera.GetNetworkType());
+            Assert.Equal("127.0.0.20", camera.GetNetworkIPAdress());
+            Assert.Equal("556", camera.SetNetworkRTSPPort("556"));
+            Assert.Equal("556", camera.GetNetworkRTSPPort());
+        }
+    }
+}
