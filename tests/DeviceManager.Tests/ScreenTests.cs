@@ -51,9 +51,8 @@ namespace DeviceManager.Tests
             using (Form host = Host(panel))
             {
                 host.Show();
-                // The user's Search; the search the panel starts on its first paint is not waited for.
-                typeof(SearchAddPanel).GetField("_firstTime", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(panel, false);
-                StandIn.Click(StandIn.Find<ImageButton>(panel, "imageButton_Search"));
+                // The panel searches by itself on its first paint, as no device is saved yet.
+                StandIn.WaitFor(() => panel.Controls.Find("lb_Name_003", true).Length == 1);
                 Assert.Equal("AC-1200R AP", StandIn.Find<Label>(panel, "lb_Name_003").Text);
                 Assert.Equal("AP", StandIn.Find<Label>(panel, "lb_Type_003").Text);
 
@@ -171,6 +170,84 @@ namespace DeviceManager.Tests
             Assert.Equal("127.0.0.20", camera.GetNetworkIPAdress());
             Assert.Equal("556", camera.SetNetworkRTSPPort("556"));
             Assert.Equal("556", camera.GetNetworkRTSPPort());
+        }
+
+        [Fact]
+        public void HandAddedAccessPointIsReadFromTheDeviceAndAnEmptyFieldIsRefused()
+        {
+            using (AddDeviceForm form = new AddDeviceForm())
+            {
+                form.Show();
+                StandIn.Find<ComboBox>(form, "comboBox_Model").SelectedItem = "AldaTec AC-1200R";
+                StandIn.Find<TextBox>(form, "textBox_IPAddress").Text = "127.0.0.13";
+                StandIn.Find<TextBox>(form, "textBox_HTTPPort").Text = "8083";
+                StandIn.Find<TextBox>(form, "textBox_Username").Text = "admin";
+                StandIn.AnsweringDialogs(() => StandIn.Click(StandIn.Find<ImageButton>(form, "imageButton_OK")));
+                Assert.Null(form.IP);
+
+                StandIn.Find<TextBox>(form, "textBox_Password").Text = "aldatec";
+                StandIn.Click(StandIn.Find<ImageButton>(form, "imageButton_OK"));
+
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Equal(DeviceModel.AC_1200R, form.DeviceModel);
+                Assert.Equal("00-1A-2B-00-00-13", form.MAC);
+            }
+        }
+
+        [Fact]
+        public void DeleteRemovesTheSelectedAccessPointFromTheDeviceFile()
+        {
+            SavedAccessPoints();
+            ManagePanel panel = new ManagePanel(Language.English, UserType.Administrator);
+            using (Form host = Host(panel))
+            {
+                host.Show();
+                StandIn.WaitFor(() => panel.Controls.Find("imageButton_check", true).Length == 3);
+                StandIn.AnsweringDialogs(() => StandIn.Click(StandIn.Find<ImageButton>(panel, "imageButton_Delete")));
+            }
+            Assert.Equal(new[] { "00-1A-2B-00-00-12", "00-1A-2B-00-00-13" }, LoadDevices().APList.ConvertAll(d => d.MAC).ToArray());
+        }
+
+        [Fact]
+        public void NetworkTabShowsTheDeviceValuesAndSaveWritesThem()
+        {
+            DeviceInformation device = StandIn.AccessPoint(DeviceModel.ACTOP);
+            using (Form host = new Form())
+            {
+                ManageWirelessSetupPanel setup = ShowTab(host, SavedAccessPoints(), "Network", device.Model);
+                TextBox dns = StandIn.Find<TextBox>(setup, "textBox_LANDNS");
+                StandIn.WaitFor(() => dns.Text == StandIn.Value(device, "LAN", "DNS1"));
+                Assert.Equal("127.0.0.12", StandIn.Find<TextBox>(setup, "textBox_LANIPAddress").Text);
+
+                dns.Text = "127.0.0.53";
+                StandIn.Click(StandIn.Find<ImageButton>(setup, "imageButton_Save"));
+            }
+            StandIn.WaitFor(() => StandIn.Answers(device));
+            Assert.Equal("127.0.0.53", StandIn.Value(device, "LAN", "DNS1"));
+        }
+
+        [Fact]
+        public void SeveralTickedDevicesAreRenamedThroughTheSystemTab()
+        {
+            SavedAccessPoints();
+            ManagePanel panel = new ManagePanel(Language.English, UserType.Administrator);
+            using (Form host = Host(panel))
+            {
+                host.Show();
+                StandIn.WaitFor(() => panel.Controls.Find("imageButton_check", true).Length == 3);
+                StandIn.Click(StandIn.Find<ImageButton>(panel, "imageButton_MultipleDevices"));
+                StandIn.Click(panel.Controls.Find("imageButton_check", true)[0]);
+                ManageWirelessSetupPanel setup = StandIn.Find<ManageWirelessSetupPanel>(panel, "wirelessSetupPanel");
+                StandIn.Click(StandIn.Find<Label>(setup, "label_System"));
+                StandIn.WaitFor(() => StandIn.Find<Label>(setup, "label_CurrentVersion").Text.EndsWith("1.0.0"));
+                StandIn.Click(StandIn.Find<ImageButton>(setup, "imageButton_DeviceName"));
+                StandIn.Find<TextBox>(setup, "textBox_DeviceName").Text = "Floor 1";
+                StandIn.AnsweringDialogs(() => StandIn.Click(StandIn.Find<ImageButton>(setup, "imageButton_Save")));
+                // The list is refreshed and the tab reads the device again.
+                StandIn.WaitFor(() => StandIn.Find<TextBox>(setup, "textBox_DeviceName").Text == "Floor 1");
+            }
+            Assert.Equal("Floor 1", StandIn.Value(StandIn.AccessPoint(DeviceModel.NTOP), "System", "DeviceName"));
+            Assert.NotEqual("Floor 1", StandIn.Value(StandIn.AccessPoint(DeviceModel.ACTOP), "System", "DeviceName"));
         }
     }
 }

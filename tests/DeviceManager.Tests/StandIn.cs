@@ -76,8 +76,22 @@ namespace DeviceManager.Tests
             }
         }
 
+        public static bool Answers(DeviceInformation device)
+        {
+            try
+            {
+                Value(device, "System", "ModelName");
+                return true;
+            }
+            catch (WebException)
+            {
+                return false;
+            }
+        }
+
         /// <summary>
-        /// Runs an action that may show modal WaitingForm messages, answering each one.
+        /// Runs an action that may show modal dialogs (WaitingForm messages, message boxes),
+        /// answering each one that stays open: Yes or OK where it has such a button.
         /// </summary>
         public static void AnsweringDialogs(Action action)
         {
@@ -87,16 +101,44 @@ namespace DeviceManager.Tests
                 {
                     foreach (Form form in Application.OpenForms)
                     {
-                        if (form is WaitingForm && form.Visible)
+                        if (!form.Visible || !form.Modal)
+                            continue;
+                        foreach (Control control in form.Controls)
                         {
-                            form.Close();
-                            break;
+                            if (control is Button && (control.Text == "Yes" || control.Text == "OK"))
+                            {
+                                ((Button)control).PerformClick();
+                                return;
+                            }
                         }
+                        form.Close();
+                        return;
                     }
                 };
                 timer.Start();
                 action();
             }
+        }
+
+        /// <summary>
+        /// Runs a message loop (an off-screen modal form, so that windows get painted as on a
+        /// desktop) until the condition holds, at most twenty seconds.
+        /// </summary>
+        public static void WaitFor(Func<bool> condition)
+        {
+            using (Form pump = new Form { StartPosition = FormStartPosition.Manual, Location = new System.Drawing.Point(-3000, -3000), ShowInTaskbar = false })
+            using (var timer = new Timer { Interval = 50 })
+            {
+                DateTime end = DateTime.Now.AddSeconds(20);
+                timer.Tick += delegate
+                {
+                    if (condition() || DateTime.Now > end)
+                        pump.Close();
+                };
+                pump.Shown += delegate { timer.Start(); };
+                pump.ShowDialog();
+            }
+            Assert.True(condition());
         }
 
         public static void Click(Control control)
