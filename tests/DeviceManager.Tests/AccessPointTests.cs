@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using DeviceManager.Classes;
 using Xunit;
 using static Components.Definition;
@@ -120,6 +121,30 @@ namespace DeviceManager.Tests
             Assert.False(client.testHostBeforeSave());
             client.TestingHost();
             Assert.Equal(WirelessDeviceSettingEventArgs.TYPE.Failed, Assert.Single(results));
+        }
+
+        [Fact]
+        public void BackupRestoreAndFirmwareGoThroughTheDevice()
+        {
+            DeviceInformation device = StandIn.AccessPoint(DeviceModel.ACTOP);
+            WirelessDeviceSetting client = Client(device);
+            client.SetWirelessSSID("kept", DeviceModel.ACTOP_5G);
+            using (FileStream stream = File.Create("config.bin"))
+            {
+                client.BackupConfig(stream, device);
+            }
+            client.SetWirelessSSID("lost", DeviceModel.ACTOP_5G);
+
+            bool restored = false;
+            client.RestoreConfig("config.bin", ref device, ref restored);
+            Assert.True(restored);
+            Assert.Equal("kept", StandIn.Value(device, "Wireless5G", "SSID"));
+
+            File.WriteAllText("firmware.bin", "2.0.1\nimage");
+            bool updated = false;
+            client.UpdateFirmware("firmware.bin", ref device, ref updated);
+            Assert.True(updated);
+            Assert.Equal("2.0.1", client.GetSystemFirmwareVersion(device.Model));
         }
     }
 }
