@@ -195,6 +195,20 @@ namespace DeviceManager.Tests
         }
 
         [Fact]
+        public void ManageListsTheSavedAccessPointsUnderTheirModels()
+        {
+            SavedAccessPoints();
+            ManagePanel panel = new ManagePanel(Language.English, UserType.Administrator);
+            using (Form host = Host(panel))
+            {
+                host.Show();
+                StandIn.WaitFor(() => panel.Controls.Find("Model_Group", true).Length == 3);
+                Assert.Equal(new[] { "N.TOP (1)", "AC.TOP (1)", "AC-1200R (1)" },
+                    System.Array.ConvertAll(panel.Controls.Find("Model_Group", true), c => c.Text));
+            }
+        }
+
+        [Fact]
         public void DeleteRemovesTheSelectedAccessPointFromTheDeviceFile()
         {
             SavedAccessPoints();
