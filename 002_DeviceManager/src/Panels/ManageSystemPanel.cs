@@ -354,7 +354,7 @@ namespace DeviceManager.Panels
             textBox_Username.Text = m_WirelessDeviceSetting.SetSystemUsername(textBox_Username.Text, m_Device.Model);
             textBox_Password.Text = m_WirelessDeviceSetting.SetSystemPassword(textBox_Password.Text, m_Device.Model);
 
-            // NetStack devices never take the device name into the record.
+            // AC-1200R devices never take the device name into the record.
             if (m_Device.Model != DeviceModel.AC_1200R)
                 m_Device.DeviceName = textBox_DeviceName.Text;
 
@@ -608,7 +608,7 @@ namespace DeviceManager.Panels
                 this.tableLayoutPanel.ColumnStyles[1].SizeType = SizeType.Percent;
                 this.tableLayoutPanel.ColumnStyles[1].Width = 0;
 
-                // Even when the column is hidden, the NetStack name and time check buttons are
+                // Even when the column is hidden, the AC-1200R name and time check buttons are
                 // kept hidden so they do not reappear when the column is shown again.
                 if (m_Device.Model == DeviceModel.AC_1200R)
                 {
@@ -704,7 +704,7 @@ namespace DeviceManager.Panels
                         String text = String.Empty;
                         DateTime dateTime = DateTime.Now;
 
-                        // NetStack devices have no editable name or clock here, so those controls
+                        // AC-1200R devices have no editable name or clock here, so those controls
                         // and their multi-select check buttons are hidden or disabled.
                         if(m_Device.Model == DeviceModel.AC_1200R)
                         {
@@ -733,7 +733,7 @@ namespace DeviceManager.Panels
 
                         // This text is the marker the setting object returns when it cannot
                         // connect. Reading stops here, so username, password, version and time
-                        // keep their previous values. For NetStack the name box is not refreshed,
+                        // keep their previous values. For AC-1200R the name box is not refreshed,
                         // so the check sees whatever text it already held.
                         if (textBox_DeviceName.Text.Equals("Connecting Fail."))
                             break;
@@ -1278,7 +1278,7 @@ namespace DeviceManager.Panels
 
 
             // Applied after every toggle so unchecking another action never brings back the
-            // NetStack name and time check buttons.
+            // AC-1200R name and time check buttons.
             if (m_Device.Model == DeviceModel.AC_1200R)
             {
                 this.imageButton_DeviceName.Visible = false;
