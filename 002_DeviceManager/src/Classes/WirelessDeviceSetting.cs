@@ -27,6 +27,7 @@ namespace DeviceManager.Classes
         const string CGI = "cgi/admin/param.cgi";
         const string CONNECT_FAIL = "Connecting Fail.";
         const int REBOOT_WAIT_SECONDS = 90;
+        const string HOST_TEST = "action=list&group=System&name=ModelName";
 
         public WirelessDeviceSetting(string ip, string autoIp, string port, string username, string password)
         {
@@ -153,7 +154,7 @@ namespace DeviceManager.Classes
         {
             try
             {
-                SendRequest(host, "action=list&group=System&name=ModelName", "GET", null);
+                SendRequest(host, HOST_TEST, "GET", null);
                 return true;
             }
             catch (Exception)
@@ -164,7 +165,7 @@ namespace DeviceManager.Classes
 
         public bool testHostBeforeSave()
         {
-            return Request("action=list&group=System&name=ModelName") != null;
+            return Request(HOST_TEST) != null;
         }
 
         private void RaiseEvent(WirelessDeviceSettingEventArgs.TYPE type, string msg)
@@ -403,46 +404,46 @@ namespace DeviceManager.Classes
 
         #region Maintenance
         /// <summary>
-        /// Waits, at most REBOOT_WAIT_SECONDS, for the device to go away and answer again.
+        /// Waits, at most REBOOT_WAIT_SECONDS, for the device to go away and answer again, and
+        /// marks the device active when it does.
         /// </summary>
-        private bool WaitForDevice()
+        private bool WaitForDevice(ref DeviceInformation device)
         {
             Thread.Sleep(1000);
-            for (int i = 0; i < REBOOT_WAIT_SECONDS; i++)
+            bool result = false;
+            for (int i = 0; i < REBOOT_WAIT_SECONDS && !result; i++)
             {
-                if (testHostBeforeSave())
-                    return true;
-                Thread.Sleep(1000);
+                result = testHostBeforeSave();
+                if (!result)
+                    Thread.Sleep(1000);
             }
-            return false;
+            device.Active = result;
+            return result;
         }
 
-        private bool RunAction(string action, byte[] body)
+        private bool RunAction(string action, byte[] body, ref DeviceInformation device)
         {
             if (Request("action=" + action, body == null ? "GET" : "POST", body) == null)
+            {
+                device.Active = false;
                 return false;
-            return WaitForDevice();
+            }
+            return WaitForDevice(ref device);
         }
 
         public void Reboot(ref DeviceInformation device, ref bool isOK)
         {
-            bool result = RunAction("reboot", null);
-            device.Active = result;
-            isOK = result;
+            isOK = RunAction("reboot", null, ref device);
         }
 
         public void UpdateFirmware(string path, ref DeviceInformation device, ref bool isOK)
         {
-            bool result = RunAction("upgrade", File.ReadAllBytes(path));
-            device.Active = result;
-            isOK = result;
+            isOK = RunAction("upgrade", File.ReadAllBytes(path), ref device);
         }
 
         public void RestoreConfig(string path, ref DeviceInformation device, ref bool isOK)
         {
-            bool result = RunAction("restore", File.ReadAllBytes(path));
-            device.Active = result;
-            isOK = result;
+            isOK = RunAction("restore", File.ReadAllBytes(path), ref device);
         }
 
         /// <summary>
@@ -455,9 +456,7 @@ namespace DeviceManager.Classes
                 return false;
             m_Username = device.Username = "admin";
             m_Password = device.Password = "aldatec";
-            bool result = WaitForDevice();
-            device.Active = result;
-            return result;
+            return WaitForDevice(ref device);
         }
 
         public void BackupConfig(FileStream stream, DeviceInformation device)
