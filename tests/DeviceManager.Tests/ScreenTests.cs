@@ -52,7 +52,7 @@ namespace DeviceManager.Tests
             {
                 host.Show();
                 // The panel searches by itself on its first paint, as no device is saved yet.
-                StandIn.WaitFor(() => panel.Controls.Find("lb_Name_003", true).Length == 1);
+                StandIn.WaitFor(() => panel.Controls.Find("lb_Name_004", true).Length == 1);
                 Assert.Equal("AC-1200R AP", StandIn.Find<Label>(panel, "lb_Name_003").Text);
                 Assert.Equal("AP", StandIn.Find<Label>(panel, "lb_Type_003").Text);
 
@@ -61,8 +61,8 @@ namespace DeviceManager.Tests
             }
 
             Devices saved = LoadDevices();
-            Assert.Equal(new[] { DeviceModel.NTOP, DeviceModel.ACTOP, DeviceModel.AC_1200R }, saved.APList.ConvertAll(d => d.Model).ToArray());
-            Assert.Equal(new[] { "127.0.0.11", "127.0.0.12", "127.0.0.13" }, saved.APList.ConvertAll(d => d.IP).ToArray());
+            Assert.Equal(new[] { DeviceModel.NTOP, DeviceModel.ACTOP, DeviceModel.AC_1200R, DeviceModel.NTOP }, saved.APList.ConvertAll(d => d.Model).ToArray());
+            Assert.Equal(new[] { "127.0.0.11", "127.0.0.12", "127.0.0.13", "127.0.0.14" }, saved.APList.ConvertAll(d => d.IP).ToArray());
             Assert.Equal("00-1A-2B-00-00-12", saved.APList[1].MAC);
             Assert.Equal(SearchAddPanelEventArgs.TYPE.Add, Assert.Single(events));
         }
@@ -108,13 +108,17 @@ namespace DeviceManager.Tests
                 Assert.True(StandIn.Find<TextBox>(setup, "SSID_5G").Visible);
                 StandIn.Find<TextBox>(setup, "SSID").Text = "Hall";
                 StandIn.Find<TextBox>(setup, "Channel_5G").Text = "44";
+                StandIn.Find<TextBox>(setup, "Domain_5G").Text = "FCC";
+                // The device broadcasts its SSID: ticking and unticking turns that off.
                 StandIn.Find<CheckBox>(setup, "BroadcastSSID").Checked = true;
+                StandIn.Find<CheckBox>(setup, "BroadcastSSID").Checked = false;
                 StandIn.AnsweringDialogs(() => StandIn.Click(StandIn.Find<ImageButton>(setup, "imageButton_Save")));
             }
             DeviceInformation device = StandIn.AccessPoint(DeviceModel.AC_1200R);
             Assert.Equal("Hall", StandIn.Value(device, "Wireless", "SSID"));
-            Assert.Equal("1", StandIn.Value(device, "Wireless", "BroadcastSSID"));
+            Assert.Equal("0", StandIn.Value(device, "Wireless", "BroadcastSSID"));
             Assert.Equal("44", StandIn.Value(device, "Wireless5G", "Channel"));
+            Assert.Equal("FCC", StandIn.Value(device, "Wireless5G", "Domain"));
         }
 
         [Fact]
@@ -205,6 +209,11 @@ namespace DeviceManager.Tests
                 StandIn.WaitFor(() => panel.Controls.Find("Model_Group", true).Length == 3);
                 Assert.Equal(new[] { "N.TOP (1)", "AC.TOP (1)", "AC-1200R (1)" },
                     System.Array.ConvertAll(panel.Controls.Find("Model_Group", true), c => c.Text));
+
+                // With no camera saved, a click on the camera header leaves the access points shown.
+                typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(StandIn.Find<Label>(panel, "label_IPCDevice"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                Assert.Equal(3, panel.Controls.Find("Model_Group", true).Length);
             }
         }
 
@@ -241,27 +250,58 @@ namespace DeviceManager.Tests
         }
 
         [Fact]
-        public void SeveralTickedDevicesAreRenamedThroughTheSystemTab()
+        public void SeveralTickedDevicesGetANewNameAndAccountThroughTheSystemTab()
         {
-            SavedAccessPoints();
+            DeviceInformation second = StandIn.AccessPoint(DeviceModel.NTOP);
+            second.IP = "127.0.0.14";
+            second.HttpPort = 8084;
+            second.MAC = "00-1A-2B-00-00-14";
+            Devices devices = SavedAccessPoints();
+            devices.APList.Add(second);
+            XmlParser.SaveDeviceData(devices);
             ManagePanel panel = new ManagePanel(Language.English, UserType.Administrator);
-            using (Form host = Host(panel))
+            try
             {
-                host.Show();
-                StandIn.WaitFor(() => panel.Controls.Find("imageButton_check", true).Length == 3);
-                StandIn.Click(StandIn.Find<ImageButton>(panel, "imageButton_MultipleDevices"));
-                StandIn.Click(panel.Controls.Find("imageButton_check", true)[0]);
-                ManageWirelessSetupPanel setup = StandIn.Find<ManageWirelessSetupPanel>(panel, "wirelessSetupPanel");
-                StandIn.Click(StandIn.Find<Label>(setup, "label_System"));
-                StandIn.WaitFor(() => StandIn.Find<Label>(setup, "label_CurrentVersion").Text.EndsWith("1.0.0"));
-                StandIn.Click(StandIn.Find<ImageButton>(setup, "imageButton_DeviceName"));
-                StandIn.Find<TextBox>(setup, "textBox_DeviceName").Text = "Floor 1";
-                StandIn.AnsweringDialogs(() => StandIn.Click(StandIn.Find<ImageButton>(setup, "imageButton_Save")));
-                // The list is refreshed and the tab reads the device again.
-                StandIn.WaitFor(() => StandIn.Find<TextBox>(setup, "textBox_DeviceName").Text == "Floor 1");
+                using (Form host = Host(panel))
+                {
+                    host.Show();
+                    StandIn.WaitFor(() => panel.Controls.Find("imageButton_check", true).Length == 4);
+                    StandIn.Click(StandIn.Find<ImageButton>(panel, "imageButton_MultipleDevices"));
+                    // The two N.TOP rows come first.
+                    StandIn.Click(panel.Controls.Find("imageButton_check", true)[0]);
+                    StandIn.Click(panel.Controls.Find("imageButton_check", true)[1]);
+                    ManageWirelessSetupPanel setup = StandIn.Find<ManageWirelessSetupPanel>(panel, "wirelessSetupPanel");
+                    StandIn.Click(StandIn.Find<Label>(setup, "label_System"));
+                    StandIn.WaitFor(() => StandIn.Find<Label>(setup, "label_CurrentVersion").Text.EndsWith("1.0.0"));
+                    StandIn.Click(StandIn.Find<ImageButton>(setup, "imageButton_DeviceName"));
+                    StandIn.Find<TextBox>(setup, "textBox_DeviceName").Text = "Floor 1";
+                    StandIn.Click(StandIn.Find<ImageButton>(setup, "imageButton_Account"));
+                    StandIn.Find<TextBox>(setup, "textBox_Username").Text = "floor";
+                    StandIn.Find<TextBox>(setup, "textBox_Password").Text = "floor-pass";
+                    StandIn.AnsweringDialogs(() => StandIn.Click(StandIn.Find<ImageButton>(setup, "imageButton_Save")));
+                    // The list is refreshed and the tab reads the device again, with the new account.
+                    StandIn.WaitFor(() => StandIn.Find<TextBox>(setup, "textBox_DeviceName").Text == "Floor 1");
+                }
+                List<DeviceInformation> renamed = LoadDevices().APList.FindAll(d => d.Model == DeviceModel.NTOP);
+                Assert.Equal(2, renamed.Count);
+                foreach (DeviceInformation device in renamed)
+                {
+                    Assert.Equal("floor", device.Username);
+                    Assert.Equal("floor-pass", device.Password);
+                    Assert.Equal("Floor 1", StandIn.Value(device, "System", "DeviceName"));
+                }
+                Assert.NotEqual("Floor 1", StandIn.Value(StandIn.AccessPoint(DeviceModel.ACTOP), "System", "DeviceName"));
             }
-            Assert.Equal("Floor 1", StandIn.Value(StandIn.AccessPoint(DeviceModel.NTOP), "System", "DeviceName"));
-            Assert.NotEqual("Floor 1", StandIn.Value(StandIn.AccessPoint(DeviceModel.ACTOP), "System", "DeviceName"));
+            finally
+            {
+                // The other tests log in to these devices with the default account.
+                foreach (DeviceInformation device in new[] { StandIn.AccessPoint(DeviceModel.NTOP), second })
+                {
+                    WirelessDeviceSetting client = new WirelessDeviceSetting(device.IP, device.HttpPort.ToString(), "floor", "floor-pass");
+                    client.SetSystemUsername("admin", device.Model);
+                    client.SetSystemPassword("aldatec", device.Model);
+                }
+            }
         }
     }
 }

@@ -57,6 +57,10 @@ namespace DeviceManager.Classes
             {
                 m_WirelessDeviceSetting.SetWirelessSSID(WirelessSetttingValue.SSID, m_Device.Model);
             }
+            if (WirelessSetttingValue.BroadcastSSIDisChanged)
+            {
+                m_WirelessDeviceSetting.SetWirelessBSSIDEnable(WirelessSetttingValue.BroadcastSSID, m_Device.Model);
+            }
             if (WirelessSetttingValue.ChannelisChanged)
             {
                 m_WirelessDeviceSetting.SetWirelessChannelNumber(WirelessSetttingValue.Channel, m_Device.Model);
@@ -83,6 +87,10 @@ namespace DeviceManager.Classes
                 if (WirelessSetttingValue.WirelessMode_5GisChanged)
                 {
                     m_WirelessDeviceSetting.SetWirelessMode(WirelessSetttingValue.WirelessMode_5G, wlDeviceModel);
+                }
+                if (WirelessSetttingValue.Domain_5GisChanged)
+                {
+                    m_WirelessDeviceSetting.SetWirelessDomain(WirelessSetttingValue.Domain_5G, wlDeviceModel);
                 }
                 if (WirelessSetttingValue.SSID_5GisChanged)
                 {

@@ -559,7 +559,7 @@ namespace DeviceManager.Panels
 
         private void panel_SelectIPCamera_MouseClick(object sender, MouseEventArgs e)
         {
-            if (m_DeviceSelectionType == DeviceSelectionType.Wireless)
+            if (m_DeviceSelectionType == DeviceSelectionType.Wireless && m_DeviceList.IPCList != null && m_DeviceList.IPCList.Count > 0)
             {
                 m_DeviceSelectionType = DeviceSelectionType.IPCamera;
                 panel_IPC_top.Dock = DockStyle.Top;

@@ -604,17 +604,26 @@ namespace DeviceManager.Panels
                                 if (m_DeviceList.APList[i].PrepareSetting)
                                 {
                                     save_setting.SaveWirelessSystemSetting(e.SettingValue.WirelessSystemSetttingValue, m_DeviceList.APList[i]);
-                                    // A new device name is also written into the stored entry, so
-                                    // the list shows it after the refresh below.
+                                    // A new device name and a new account are also written into
+                                    // the stored entry, so the list shows the name after the
+                                    // refresh below and later requests use the new account.
                                     if (e.SettingValue.WirelessSystemSetttingValue.DeviceNameisChanged)
                                     {
                                         DeviceInformation _tDev = m_DeviceList.APList[i];
                                         _tDev.DeviceName = e.SettingValue.WirelessSystemSetttingValue.DeviceName;
                                         m_DeviceList.APList[i] = _tDev;
                                     }
+                                    if (e.SettingValue.WirelessSystemSetttingValue.AcountisChanged)
+                                    {
+                                        DeviceInformation _tDev = m_DeviceList.APList[i];
+                                        _tDev.Username = e.SettingValue.WirelessSystemSetttingValue.UserAccount.UserName;
+                                        _tDev.Password = e.SettingValue.WirelessSystemSetttingValue.UserAccount.Password;
+                                        m_DeviceList.APList[i] = _tDev;
+                                    }
 
                                 }
                             }
+                            XmlParser.SaveDeviceData(m_DeviceList);
                             if (e.SettingValue.WirelessSystemSetttingValue.DeviceNameisChanged)
                             {
                                 manageDevicePanel.UpdateList(DeviceType.Wireless, m_DeviceList, m_DeviceList.APList[0]);

@@ -549,7 +549,7 @@ namespace DeviceManager.Panels
         #region Init Method
 
         /// <summary>
-        /// Only Cellular and Wireless change these controls. Other device types keep the designer
+        /// Only Wireless changes these controls. Other device types keep the designer
         /// defaults.
         /// </summary>
         private void InitControl()

@@ -73,7 +73,7 @@ namespace DeviceManager.Panels
         }
 
         /// <summary>
-        /// Only the encoder shows the preview panel. Other device types keep the designer default.
+        /// Only the IP camera hides the preview panel. Other device types keep the designer default.
         /// </summary>
         private void InitControl()
         {
