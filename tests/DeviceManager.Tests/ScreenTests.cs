@@ -102,11 +102,16 @@ namespace DeviceManager.Tests
         [Fact]
         public void WirelessTabSaveWritesBothBands()
         {
+            DeviceInformation device = StandIn.AccessPoint(DeviceModel.AC_1200R);
+            string ssid = StandIn.Value(device, "Wireless", "SSID");
             using (Form host = new Form())
             {
-                ManageWirelessSetupPanel setup = ShowTab(host, SavedAccessPoints(), "Wireless", DeviceModel.AC_1200R);
-                Assert.True(StandIn.Find<TextBox>(setup, "SSID_5G").Visible);
+                ManageWirelessSetupPanel setup = ShowTab(host, SavedAccessPoints(), "Wireless", DeviceModel.NTOP);
+                // An SSID typed for the N.TOP is not sent when another device is selected.
                 StandIn.Find<TextBox>(setup, "SSID").Text = "Hall";
+                setup.Device = device;
+                Assert.True(StandIn.Find<TextBox>(setup, "SSID_5G").Visible);
+                Assert.Equal("", StandIn.Find<TextBox>(setup, "SSID").Text);
                 StandIn.Find<TextBox>(setup, "Channel_5G").Text = "44";
                 StandIn.Find<TextBox>(setup, "Domain_5G").Text = "FCC";
                 // The device broadcasts its SSID: ticking and unticking turns that off.
@@ -114,8 +119,7 @@ namespace DeviceManager.Tests
                 StandIn.Find<CheckBox>(setup, "BroadcastSSID").Checked = false;
                 StandIn.AnsweringDialogs(() => StandIn.Click(StandIn.Find<ImageButton>(setup, "imageButton_Save")));
             }
-            DeviceInformation device = StandIn.AccessPoint(DeviceModel.AC_1200R);
-            Assert.Equal("Hall", StandIn.Value(device, "Wireless", "SSID"));
+            Assert.Equal(ssid, StandIn.Value(device, "Wireless", "SSID"));
             Assert.Equal("0", StandIn.Value(device, "Wireless", "BroadcastSSID"));
             Assert.Equal("44", StandIn.Value(device, "Wireless5G", "Channel"));
             Assert.Equal("FCC", StandIn.Value(device, "Wireless5G", "Domain"));

@@ -10,7 +10,8 @@ namespace DeviceManager.Panels
     /// <summary>
     /// One row per value of a setting struct: a label and a text box, or a check box for a bool.
     /// Editing a value sets its isChanged flag; a value with an isChecked flag gets a check box
-    /// for it. The _5G rows are shown only for the dual-band models.
+    /// for it. The _5G rows are shown only for the dual-band models. The edits are kept until
+    /// another device is shown.
     /// </summary>
     public class ManageSettingFieldsPanel : UserControl
     {
@@ -71,9 +72,27 @@ namespace DeviceManager.Panels
             get { return m_Device; }
             set
             {
+                if (value.MAC != m_Device.MAC)
+                    Clear();
                 m_Device = value;
                 ShowRows();
             }
+        }
+
+        /// <summary>
+        /// Another device starts with empty editors and a new struct, none of its values changed.
+        /// </summary>
+        private void Clear()
+        {
+            foreach (Control[] row in m_Rows)
+                foreach (Control control in row)
+                {
+                    if (control is CheckBox)
+                        ((CheckBox)control).Checked = false;
+                    else if (control is TextBox)
+                        control.Text = "";
+                }
+            m_Value = Activator.CreateInstance(m_Value.GetType());
         }
 
         protected void SetFlag(string name, bool value)
