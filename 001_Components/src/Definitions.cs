@@ -324,11 +324,11 @@ namespace Components
                 form.Opacity = i;
                 System.Windows.Forms.Application.DoEvents();
                 // The step doubles after each frame, so the fade speeds up. With the defaults,
-                // opacity goes 1, 0.98, 0.94, 0.86, 0.70, 0.38. The next value would be below
-                // zero, so the loop stops after six frames, about 0.6 s, leaving opacity at 0.38.
+                // opacity goes 1, 0.98, 0.94, 0.86, 0.70, 0.38, then 0 once the loop ends.
                 speed *= 2;
                 Thread.Sleep(100);
             }
+            form.Opacity = 0;
         }
     }
 
@@ -386,8 +386,8 @@ namespace Components
             // With no resolver, external DTDs and entities referenced by the file are not fetched.
             xmlDocument.XmlResolver = null;
 
-            // When the file does not exist yet, only the default content is written: English, plus
-            // one administrator account. The values in profileData are not used on this path.
+            // When the file does not exist yet, the default content is written first: English, plus
+            // one administrator account. Given users then replace it through the existing-file path.
             if (File.Exists("profile.xml") == false)
             {
                 //建立節點
@@ -415,6 +415,11 @@ namespace Components
                 xmldecl.Encoding = "UTF-8";
                 XmlElement root = xmlDocument.DocumentElement;
                 xmlDocument.InsertBefore(xmldecl, root);
+                if (profileData.Users != null && profileData.Users.Count > 0)
+                {
+                    xmlDocument.Save("profile.xml");
+                    return SaveProfileData(profileData);
+                }
             }
             else
             {
@@ -603,8 +608,8 @@ namespace Components
             XmlDocument xmlDocument = new XmlDocument();
             xmlDocument.XmlResolver = null;
 
-            // A new devices file gets only the empty APList and IPCamList sections. The devices
-            // passed in are not written until a later save.
+            // A new devices file gets the empty APList and IPCamList sections first. The devices
+            // passed in are then written through the existing-file path.
             if (File.Exists("devices.xml") == false)
             {
                 //建立節點
@@ -623,6 +628,8 @@ namespace Components
                 xmldecl.Encoding = "UTF-8";
                 XmlElement root = xmlDocument.DocumentElement;
                 xmlDocument.InsertBefore(xmldecl, root);
+                xmlDocument.Save("devices.xml");
+                return SaveDeviceData(devices);
             }
             else
             {
@@ -695,8 +702,8 @@ namespace Components
         }
 
         /// <summary>
-        /// Creates an empty devices file first if none exists. Returns false when the caller has no
-        /// AP list. The IPC list is always rebuilt from the file.
+        /// Creates the devices file from the given devices first if none exists. Returns false
+        /// when the caller has no AP list. The IPC list is always rebuilt from the file.
         /// </summary>
         public static bool UpdateDeviceData(ref Definition.Devices devices)
         {
@@ -862,8 +869,8 @@ namespace Components
         }
 
         /// <summary>
-        /// Loads devices from the file, creating an empty file first if none exists. APs are merged
-        /// into the existing list by MAC; cameras replace the list.
+        /// Loads devices from the file, creating it from the given devices first if none exists.
+        /// APs are merged into the existing list by MAC; cameras replace the list.
         /// </summary>
         public static bool LoadDeviceData(ref Definition.Devices devices)
         {
@@ -1069,12 +1076,11 @@ namespace Components
                 Definition.DeviceInformation device2 = new Definition.DeviceInformation();
                 XmlElement tmpElement2 = (XmlElement)APList[i];
                 device2.Type = Definition.DeviceType.Wireless;
-                // device2 is a fresh struct here, so its MAC is still unset when compared with
-                // device.MAC.
-                if (TestAttributeExist(tmpElement2, "MAC") && device2.MAC != device.MAC)
+                if (TestAttributeExist(tmpElement2, "MAC") && tmpElement2.GetAttributeNode("MAC").Value != device.MAC)
                 {
                     continue;
                 }
+                device2.MAC = device.MAC;
                 if (TestAttributeExist(tmpElement2, "Title"))
                 {
                     device2.Title = tmpElement2.GetAttributeNode("Title").Value; ;
@@ -1120,6 +1126,7 @@ namespace Components
                 {
                     device2.Model = Definition.DeviceModel.AC_1200R;
                 }
+                device = device2;
             }
 
             return true;

@@ -56,6 +56,21 @@ namespace DeviceManager.Tests
             Assert.Equal("WEP", StandIn.Value(device, "Security5G", "Encryption"));
             Assert.Equal("128", StandIn.Value(device, "Security5G", "WEPKeyLength"));
             Assert.Equal("0123456789", StandIn.Value(device, "Security5G", "WEPKey1"));
+
+            // With the 2.4G encryption unchecked, UPnP and the 5G band are still written.
+            value = new ManageSecuritySetttingValue
+            {
+                WPACipherSuiteisChanged = true, WPACipherSuite = "TKIP", KeyFormat = "Passphrase", PreShareKey = "not sent",
+                UPnPisChanged = true, UPnP = false,
+                Encryption_5GisChecked = true, Encryption_5G = "WPA2",
+                WPA2CipherSuite_5GisChanged = true, WPA2CipherSuite_5G = "AES", KeyFormat_5G = "Passphrase", PreShareKey_5G = "five-key"
+            };
+            StandIn.AnsweringDialogs(() => new SaveSetting().SaveWirelessSecuritySetting(value, device));
+
+            Assert.Equal("pass phrase&1", StandIn.Value(device, "Security", "PSK"));
+            Assert.Equal("0", StandIn.Value(device, "System", "UPnP"));
+            Assert.Equal("WPA2", StandIn.Value(device, "Security5G", "Encryption"));
+            Assert.Equal("five-key", StandIn.Value(device, "Security5G", "PSK"));
         }
 
         [Fact]

@@ -17,7 +17,7 @@ namespace DeviceManager.Tests
         }
 
         [Fact]
-        public void FirstRunCreatesTheDefaultAdministrator()
+        public void FirstRunCreatesTheDefaultAdministratorUnlessAccountsAreGiven()
         {
             ProfileData profile = LoadProfile();
 
@@ -26,6 +26,13 @@ namespace DeviceManager.Tests
             Assert.Equal("admin", user.Account);
             Assert.Equal("aldatec", user.Password);
             Assert.Equal(Language.English, profile.Language);
+
+            System.IO.File.Delete("profile.xml");
+            User keeper = new User { Type = UserType.User, Account = "keeper", Password = "s3cret" };
+            Assert.True(XmlParser.SaveProfileData(new ProfileData { Language = Language.Chinese_T, Users = new List<User> { keeper } }));
+            profile = LoadProfile();
+            Assert.Equal("keeper", Assert.Single(profile.Users).Account);
+            Assert.Equal(Language.Chinese_T, profile.Language);
         }
 
         [Fact]
@@ -46,6 +53,7 @@ namespace DeviceManager.Tests
         {
             ConfigurationAccountPanel panel = new ConfigurationAccountPanel();
             StandIn.Find<TextBox>(panel, "textBox_Username").Text = "keeper";
+            Assert.False(panel.PasswordVerify());
             StandIn.Find<TextBox>(panel, "textBox_Password").Text = "s3cret";
             StandIn.Find<TextBox>(panel, "textBox_PasswordVerify").Text = "other";
             Assert.False(panel.PasswordVerify());
@@ -74,8 +82,7 @@ namespace DeviceManager.Tests
                 APList = new List<DeviceInformation> { saved },
                 IPCList = new List<DeviceInformation> { camera }
             };
-            Devices none = new Devices();
-            Assert.True(XmlParser.LoadDeviceData(ref none));
+            // The first save creates the file with the given devices.
             Assert.True(XmlParser.SaveDeviceData(file));
 
             DeviceInformation stale = saved;
@@ -94,6 +101,11 @@ namespace DeviceManager.Tests
             Assert.Equal(8082, memory.APList[0].HttpPort);
             Assert.Equal(other.MAC, memory.APList[1].MAC);
             Assert.Equal("CA-00", Assert.Single(memory.IPCList).MAC);
+
+            DeviceInformation specific = new DeviceInformation { MAC = saved.MAC };
+            Assert.True(XmlParser.LoadSpecificDeviceData(ref specific));
+            Assert.Equal("from file", specific.DeviceName);
+            Assert.Equal(8082, specific.HttpPort);
         }
     }
 }

@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Reflection;
 using System.Windows.Forms;
 using Components;
 using Components.ImageButton;
@@ -85,8 +87,25 @@ namespace DeviceManager.Tests
                 StandIn.AnsweringDialogs(() => StandIn.Click(StandIn.Find<ImageButton>(setup, "imageButton_Save")));
 
                 Assert.Equal("Reception", StandIn.Value(device, "System", "DeviceName"));
+
+                // A cleared port box keeps the stored port.
+                StandIn.Find<TextBox>(setup, "textBox_HTTPPort").Text = "";
+                StandIn.AnsweringDialogs(() => StandIn.Click(StandIn.Find<ImageButton>(setup, "imageButton_Save")));
             }
             Assert.Equal("Reception", LoadDevices().APList[0].DeviceName);
+            Assert.Equal(8081, LoadDevices().APList[0].HttpPort);
+
+            // A panel built without the list, saved before any device is shown, still reads the
+            // device once it is shown.
+            ManageLoginPanel login = new ManageLoginPanel(Language.English, UserType.Administrator, DeviceType.Wireless);
+            using (Form host = Host(login))
+            {
+                host.Show();
+                StandIn.AnsweringDialogs(() => login.SaveSettting());
+                DeviceInformation device = StandIn.AccessPoint(DeviceModel.ACTOP);
+                StandIn.AnsweringDialogs(() => login.Device = device);
+                Assert.Equal(StandIn.Value(device, "System", "DeviceName"), StandIn.Find<TextBox>(login, "textBox_DeviceName").Text);
+            }
         }
 
         private static ManageWirelessSetupPanel ShowTab(Form host, Devices devices, string tab, DeviceModel model)
@@ -178,6 +197,19 @@ namespace DeviceManager.Tests
             Assert.Equal("127.0.0.20", camera.GetNetworkIPAdress());
             Assert.Equal("556", camera.SetNetworkRTSPPort("556"));
             Assert.Equal("556", camera.GetNetworkRTSPPort());
+            Assert.Equal("Hall & Door", camera.SetSystemDeviceName("Hall & Door"));
+            Assert.Equal("Hall & Door", camera.GetSystemDeviceName());
+            camera.SetSystemDeviceName("Lobby Camera");
+            Assert.False(camera.SetNetworkUPnP("no"));
+            Assert.False(camera.GetNetworkUPnP());
+            camera.SetNetworkUPnP("yes");
+
+            // A malformed address is reported as a failed host test.
+            IPCameraDeviceSetting wrong = new IPCameraDeviceSetting("127.0.0", "port", "admin", "aldatec");
+            List<IPCameraDeviceSettingEventArgs.TYPE> results = new List<IPCameraDeviceSettingEventArgs.TYPE>();
+            wrong.OnIPCameraDeviceSettingEvent += (sender, e) => results.Add(e.Type);
+            wrong.TestingHost();
+            Assert.Equal(IPCameraDeviceSettingEventArgs.TYPE.Failed, Assert.Single(results));
         }
 
         [Fact]
@@ -224,8 +256,17 @@ namespace DeviceManager.Tests
         [Fact]
         public void DeleteRemovesTheSelectedAccessPointFromTheDeviceFile()
         {
-            SavedAccessPoints();
+            // With no device saved, no row is selected and Delete does nothing.
             ManagePanel panel = new ManagePanel(Language.English, UserType.Administrator);
+            using (Form host = Host(panel))
+            {
+                host.Show();
+                StandIn.WaitFor(() => StandIn.Find<Label>(panel, "label_WirelessDevice").Text == "Wireless Device(0)");
+                StandIn.Click(StandIn.Find<ImageButton>(panel, "imageButton_Delete"));
+            }
+
+            SavedAccessPoints();
+            panel = new ManagePanel(Language.English, UserType.Administrator);
             using (Form host = Host(panel))
             {
                 host.Show();
@@ -247,10 +288,55 @@ namespace DeviceManager.Tests
                 Assert.Equal("127.0.0.12", StandIn.Find<TextBox>(setup, "textBox_LANIPAddress").Text);
 
                 dns.Text = "127.0.0.53";
+                // A second Save while the device reboots writes nothing.
+                StandIn.Click(StandIn.Find<ImageButton>(setup, "imageButton_Save"));
                 StandIn.Click(StandIn.Find<ImageButton>(setup, "imageButton_Save"));
             }
             StandIn.WaitFor(() => StandIn.Answers(device));
             Assert.Equal("127.0.0.53", StandIn.Value(device, "LAN", "DNS1"));
+
+            // The static-only model keeps its address fields open.
+            using (Form host = new Form())
+            {
+                ManageWirelessSetupPanel setup = ShowTab(host, SavedAccessPoints(), "Network", DeviceModel.AC_1200R);
+                TextBox ip = StandIn.Find<TextBox>(setup, "textBox_LANIPAddress");
+                StandIn.WaitFor(() => ip.Text == "127.0.0.13");
+                Assert.True(ip.Enabled);
+            }
+        }
+
+        [Fact]
+        public void SystemTabReportsAFailedRestoreAndIgnoresASecondRebootPress()
+        {
+            ManageSystemPanel system = new ManageSystemPanel(Language.English, UserType.Administrator, DeviceType.Wireless, SavedAccessPoints());
+            List<ManageWirelessUpdateDeviceEventArgs.TYPE> raised = new List<ManageWirelessUpdateDeviceEventArgs.TYPE>();
+            system.ManageSystemPanelUpdateEvent += (sender, e) => raised.Add(e.Type);
+            BindingFlags field = BindingFlags.NonPublic | BindingFlags.Instance;
+            BackgroundWorker restore = (BackgroundWorker)typeof(ManageSystemPanel).GetField("BackgroundWorker_restoreConfig", field).GetValue(system);
+            BackgroundWorker reboot = (BackgroundWorker)typeof(ManageSystemPanel).GetField("BackgroundWorker_reboot", field).GetValue(system);
+            DeviceInformation device = StandIn.AccessPoint(DeviceModel.NTOP);
+            DeviceInformation gone = device;
+            gone.HttpPort = 8099;
+            System.IO.File.WriteAllText("config.bin", "System.DeviceName=Restored\n");
+            typeof(ManageSystemPanel).GetField("configFileName", field).SetValue(system, "config.bin");
+            using (Form host = Host(system))
+            {
+                host.Show();
+                // A device that does not answer: the restore is not reported as done.
+                typeof(ManageSystemPanel).GetField("m_Device", field).SetValue(system, gone);
+                StandIn.AnsweringDialogs(() =>
+                {
+                    StandIn.Click(StandIn.Find<Button>(system, "button_Restore"));
+                    StandIn.WaitFor(() => !restore.IsBusy);
+                });
+                Assert.DoesNotContain(ManageWirelessUpdateDeviceEventArgs.TYPE.UpdateDeviceData, raised);
+
+                typeof(ManageSystemPanel).GetField("m_Device", field).SetValue(system, device);
+                StandIn.Click(StandIn.Find<Button>(system, "button_Reboot"));
+                StandIn.Click(StandIn.Find<Button>(system, "button_Reboot"));
+                StandIn.WaitFor(() => !reboot.IsBusy);
+            }
+            Assert.True(StandIn.Answers(device));
         }
 
         [Fact]

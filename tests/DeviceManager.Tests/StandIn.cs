@@ -91,7 +91,8 @@ namespace DeviceManager.Tests
 
         /// <summary>
         /// Runs an action that may show modal dialogs (WaitingForm messages, message boxes),
-        /// answering each one that stays open: Yes or OK where it has such a button.
+        /// answering each one that stays open, the newest first: Yes or OK where it has such a
+        /// button.
         /// </summary>
         public static void AnsweringDialogs(Action action)
         {
@@ -99,8 +100,9 @@ namespace DeviceManager.Tests
             {
                 timer.Tick += delegate
                 {
-                    foreach (Form form in Application.OpenForms)
+                    for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
                     {
+                        Form form = Application.OpenForms[i];
                         if (!form.Visible || !form.Modal)
                             continue;
                         foreach (Control control in form.Controls)

@@ -13,7 +13,6 @@ namespace DeviceManager.Classes
         /// all.
         /// </summary>
         private static Devices m_DeviceList;
-        private DeviceInformation tempDevice;
 
         private System.Timers.Timer pingTimer;
 
@@ -69,6 +68,8 @@ namespace DeviceManager.Classes
         private void DoPing(Object source, System.Timers.ElapsedEventArgs e)
         {
             System.Net.NetworkInformation.Ping request = new System.Net.NetworkInformation.Ping();
+            // A pass of its own, so a pass still running from the last tick does not overwrite it.
+            DeviceInformation tempDevice;
 
             for (int devicenum = 0; devicenum < m_DeviceList.APList.Count; devicenum++)
             {
@@ -108,12 +109,13 @@ namespace DeviceManager.Classes
                     }
                     catch (Exception)
                     {
-                        // Any exception ends the whole pass; later devices keep their old status
-                        // until the next tick.
-                        break;
+                        // A device whose ping throws keeps its old status; the pass goes on with
+                        // the next one.
+                        continue;
                     }
                 }
             }
+            request.Dispose();
 
 
         }

@@ -227,11 +227,10 @@ namespace DeviceManager.Classes
                 }
 
                 WebRequest datareq = WebRequest.Create(locationUri);
-                WebResponse dataresp = datareq.GetResponse();
-
-                xmldoc.Load(dataresp.GetResponseStream());
-
-                dataresp.Close();
+                using (WebResponse dataresp = datareq.GetResponse())
+                {
+                    xmldoc.Load(dataresp.GetResponseStream());
+                }
 
                 XmlNamespaceManager ns = new XmlNamespaceManager(xmldoc.NameTable);
 
@@ -463,11 +462,10 @@ namespace DeviceManager.Classes
 
             catch
             {
-                return;
+                client.Close();
             }
 
-            // This line is not reached when the socket calls throw, because the catch returns
-            // first. In that case no Finished event is raised.
+            // Finished is raised also when the socket calls throw, so the caller's wait ends.
             OnSearchEvent(this, new SearchEventArgs(SearchEventArgs.TYPE.Finished));
         }
 
@@ -535,6 +533,7 @@ namespace DeviceManager.Classes
                     }
 
                 } while (!fExit && receiveBytes.Length > 0 && !bFind);
+                client.Close();
 
 
             // Returns the sender address of the matching reply, or null if none matched before the

@@ -43,13 +43,13 @@ namespace DeviceManager.Classes
             IPCameraDeviceSettingEventArgs.TYPE result = IPCameraDeviceSettingEventArgs.TYPE.OK;
             string msg = "OK";
 
-            int port = Convert.ToInt32(m_Port);
-            System.Net.IPAddress ip = System.Net.IPAddress.Parse(m_IP);
-            System.Net.IPEndPoint ipe = new System.Net.IPEndPoint(ip, port);
             System.Net.Sockets.Socket socket = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
             socket.ReceiveTimeout = 1000; // milliseconds
             try
             {
+                int port = Convert.ToInt32(m_Port);
+                System.Net.IPAddress ip = System.Net.IPAddress.Parse(m_IP);
+                System.Net.IPEndPoint ipe = new System.Net.IPEndPoint(ip, port);
                 socket.Connect(ipe);
             }
             catch (Exception)
@@ -135,7 +135,7 @@ namespace DeviceManager.Classes
         public string SetSystemDeviceName(string set)
         {
             m_DeviceName = set;
-            string value = GetSetConfigSetting("cgi/admin/param.cgi", "set", "System.Info&name=ServerName");
+            string value = GetSetConfigSetting("cgi/admin/param.cgi", "update", "System.Info&ServerName=" + Uri.EscapeDataString(set));
             value = RejustRequestValue(value, "ServerName=");
             return value;
         }
@@ -152,13 +152,13 @@ namespace DeviceManager.Classes
             switch (type)
             {
                 case ActionType.Get:
+                    m_LoginCounting = 2;
+
                     Thread getDeviceNameTread = new Thread(new ThreadStart(DoGetDeviceName));
                     getDeviceNameTread.Start();
 
                     Thread getModelName = new Thread(new ThreadStart(DoGetModelName));
                     getModelName.Start();
-
-                    m_LoginCounting = 2;
                     break;
                 case ActionType.Set: break;
             }
@@ -167,8 +167,7 @@ namespace DeviceManager.Classes
         private void DoGetDeviceName()
         {
             m_DeviceName = GetSystemDeviceName();
-            m_LoginCounting--;
-            if (OnIPCameraDeviceSettingEvent != null && m_LoginCounting == 0)
+            if (Interlocked.Decrement(ref m_LoginCounting) == 0 && OnIPCameraDeviceSettingEvent != null)
                 OnIPCameraDeviceSettingEvent(this,
                     new IPCameraDeviceSettingEventArgs(
                         IPCameraDeviceSettingEventArgs.TYPE.Login, m_DeviceName, m_ModelName));
@@ -177,8 +176,7 @@ namespace DeviceManager.Classes
         private void DoSetDeviceName()
         {
             m_DeviceName = SetSystemDeviceName(m_DeviceName);
-            m_LoginCounting--;
-            if (OnIPCameraDeviceSettingEvent != null && m_LoginCounting == 0)
+            if (Interlocked.Decrement(ref m_LoginCounting) == 0 && OnIPCameraDeviceSettingEvent != null)
                 OnIPCameraDeviceSettingEvent(this,
                     new IPCameraDeviceSettingEventArgs(
                     IPCameraDeviceSettingEventArgs.TYPE.Login, m_DeviceName, m_ModelName));
@@ -187,8 +185,7 @@ namespace DeviceManager.Classes
         public void DoGetModelName()
         {
             m_ModelName = GetSystemModelName();
-            m_LoginCounting--;
-            if (OnIPCameraDeviceSettingEvent != null && m_LoginCounting == 0)
+            if (Interlocked.Decrement(ref m_LoginCounting) == 0 && OnIPCameraDeviceSettingEvent != null)
                 OnIPCameraDeviceSettingEvent(this,
                     new IPCameraDeviceSettingEventArgs(
                         IPCameraDeviceSettingEventArgs.TYPE.Login, m_DeviceName, m_ModelName));
@@ -209,7 +206,8 @@ namespace DeviceManager.Classes
                 response = (HttpWebResponse)request.GetResponse();
                 using (Stream responseStream = response.GetResponseStream())
                 {
-                    BitmapValue = new Bitmap((Bitmap)Bitmap.FromStream(responseStream));
+                    using (Image image = Bitmap.FromStream(responseStream))
+                        BitmapValue = new Bitmap(image);
                 }
             }
             catch (Exception)
@@ -367,7 +365,7 @@ namespace DeviceManager.Classes
 
         public bool SetNetworkUPnP(string set)
         {
-            string value = GetSetConfigSetting("cgi/admin/param.cgi", "update", "Network.UPnP&name=Enabled");
+            string value = GetSetConfigSetting("cgi/admin/param.cgi", "update", "Network.UPnP&Enabled=" + set);
             value = RejustRequestValue(value, "Enabled=");
 
             return ConvertNetworkUPnP(value);

@@ -144,23 +144,20 @@ namespace DeviceManager.Classes
                     m_WirelessDeviceSetting.SetSecurityEncryptionType(WirelessSecuritySetttingValue.Encryption, m_Device.Model);
                 }
             }
-            else
-            {
-                return;
-            }
-            if (WirelessSecuritySetttingValue.WEPisChanged)
+            // With the 2.4G encryption unchecked its keys stay as they are; UPnP and 5G follow.
+            if (WirelessSecuritySetttingValue.EncryptionisChecked && WirelessSecuritySetttingValue.WEPisChanged)
             {
                 m_WirelessDeviceSetting.SetSecurityWeplen(WirelessSecuritySetttingValue.KeyLen, m_Device.Model);
                 m_WirelessDeviceSetting.SetSecurityWepKeyType(WirelessSecuritySetttingValue.KeyFormat, m_Device.Model);
                 m_WirelessDeviceSetting.SetSecurityEncryptionWepKey1(WirelessSecuritySetttingValue.PreShareKey, m_Device.Model);
             }
-            else if (WirelessSecuritySetttingValue.WPACipherSuiteisChanged)
+            else if (WirelessSecuritySetttingValue.EncryptionisChecked && WirelessSecuritySetttingValue.WPACipherSuiteisChanged)
             {
                 m_WirelessDeviceSetting.SetSecurityPresharekeyFormat(WirelessSecuritySetttingValue.KeyFormat, m_Device.Model);
                 m_WirelessDeviceSetting.SetSecurityWPACipher(WirelessSecuritySetttingValue.WPACipherSuite, m_Device.Model);
                 m_WirelessDeviceSetting.SetSecurityEncryptionKey(WirelessSecuritySetttingValue.PreShareKey, m_Device.Model);
             }
-            else if (WirelessSecuritySetttingValue.WPA2CipherSuiteisChanged)
+            else if (WirelessSecuritySetttingValue.EncryptionisChecked && WirelessSecuritySetttingValue.WPA2CipherSuiteisChanged)
             {
                 m_WirelessDeviceSetting.SetSecurityPresharekeyFormat(WirelessSecuritySetttingValue.KeyFormat, m_Device.Model);
                 m_WirelessDeviceSetting.SetSecurityWPA2Cipher(WirelessSecuritySetttingValue.WPA2CipherSuite, m_Device.Model);
@@ -189,23 +186,19 @@ namespace DeviceManager.Classes
                         m_WirelessDeviceSetting.SetSecurityEncryptionType(WirelessSecuritySetttingValue.Encryption_5G, wlDeviceModel);
                     }
                 }
-                else
-                {
-                    return;
-                }
-                if (WirelessSecuritySetttingValue.WEP_5GisChanged)
+                if (WirelessSecuritySetttingValue.Encryption_5GisChecked && WirelessSecuritySetttingValue.WEP_5GisChanged)
                 {
                     m_WirelessDeviceSetting.SetSecurityWeplen(WirelessSecuritySetttingValue.KeyLen_5G, wlDeviceModel);
                     m_WirelessDeviceSetting.SetSecurityWepKeyType(WirelessSecuritySetttingValue.KeyFormat_5G, wlDeviceModel);
                     m_WirelessDeviceSetting.SetSecurityEncryptionWepKey1(WirelessSecuritySetttingValue.PreShareKey_5G, wlDeviceModel);
                 }
-                else if (WirelessSecuritySetttingValue.WPACipherSuite_5GisChanged)
+                else if (WirelessSecuritySetttingValue.Encryption_5GisChecked && WirelessSecuritySetttingValue.WPACipherSuite_5GisChanged)
                 {
                     m_WirelessDeviceSetting.SetSecurityPresharekeyFormat(WirelessSecuritySetttingValue.KeyFormat_5G, wlDeviceModel);
                     m_WirelessDeviceSetting.SetSecurityWPACipher(WirelessSecuritySetttingValue.WPACipherSuite_5G, wlDeviceModel);
                     m_WirelessDeviceSetting.SetSecurityEncryptionKey(WirelessSecuritySetttingValue.PreShareKey_5G, wlDeviceModel);
                 }
-                else if (WirelessSecuritySetttingValue.WPA2CipherSuite_5GisChanged)
+                else if (WirelessSecuritySetttingValue.Encryption_5GisChecked && WirelessSecuritySetttingValue.WPA2CipherSuite_5GisChanged)
                 {
                     m_WirelessDeviceSetting.SetSecurityPresharekeyFormat(WirelessSecuritySetttingValue.KeyFormat_5G, wlDeviceModel);
                     m_WirelessDeviceSetting.SetSecurityWPA2Cipher(WirelessSecuritySetttingValue.WPA2CipherSuite_5G, wlDeviceModel);
@@ -279,7 +272,7 @@ namespace DeviceManager.Classes
             form.ShowText = ip+" connecting failed";
             form.FlickerDot = false;
             form.ShowDialog();
-            form.Close();
+            form.Dispose();
             form = null;
         }
 
@@ -290,7 +283,7 @@ namespace DeviceManager.Classes
             form.ButtonText = "OK";
             form.FlickerDot = false;
             form.ShowDialog();
-            form.Close();
+            form.Dispose();
             form = null;
 
         }

@@ -183,9 +183,9 @@ namespace DeviceManager.Panels
             Password = textBox_Password.Text;
             ModelName = comboBox_Model.Text;
 
-            // The setting object is created and subscribed only once. A retry only updates its
-            // connection data, so OnSettingEvent is never attached twice and never runs twice per
-            // result.
+            // The setting object is created and subscribed once. It is let go when its waiting
+            // form closes, so OnSettingEvent is never attached twice and never runs twice per
+            // result, and a test still running cannot report to a later attempt.
             if (m_WirelessDeviceSetting == null)
             {
                 m_WirelessDeviceSetting = new WirelessDeviceSetting(IP, Port, Username, Password);
@@ -204,7 +204,9 @@ namespace DeviceManager.Panels
             m_WaitingForm = new WaitingForm("Connecting");
             if (m_WaitingForm.ShowDialog() == DialogResult.Cancel && m_WaitingForm != null)
             {
-                m_WaitingForm.Close();
+                m_WirelessDeviceSetting.OnWirelessDeviceSettingEvent -= new WirelessDeviceSetting.WirelessDeviceSettingEventHandler(OnSettingEvent);
+                m_WirelessDeviceSetting = null;
+                m_WaitingForm.Dispose();
                 m_WaitingForm = null;
             }
         }

@@ -104,13 +104,13 @@ namespace DeviceManager.Panels
         }
 
         /// <summary>
-        /// Returns false and shows the red warning when the two entries differ. On a match it hides
-        /// the warning and updates the account.
+        /// Returns false and shows the red warning when the two entries differ or are empty. On a
+        /// match it hides the warning and updates the account.
         /// </summary>
         public bool PasswordVerify()
         {
             // 檢查密碼是否相同
-            bool rs = textBox_Password.Text == textBox_PasswordVerify.Text;
+            bool rs = textBox_Password.Text != "" && textBox_Password.Text == textBox_PasswordVerify.Text;
             if ( !rs )
             {
                 this.label_PwdCheck.Visible = !rs;

@@ -176,7 +176,7 @@ namespace DeviceManager.Panels
 			w.ButtonText = "OK";
 			w.FlickerDot = false;
 			w.ShowDialog();
-			w.Close();
+			w.Dispose();
 			w = null;
 		}
 

@@ -81,11 +81,13 @@ namespace DeviceManager.Panels
             {
                 e.Graphics.DrawLine(p, e.CellBounds.X - 1 + e.CellBounds.Width, e.CellBounds.Y, e.CellBounds.X + e.CellBounds.Width - 1, e.CellBounds.Y + e.CellBounds.Height);
                 e.Graphics.DrawLine(p, e.CellBounds.X, e.CellBounds.Y, e.CellBounds.X + e.CellBounds.Width, e.CellBounds.Y);
+                p.Dispose();
                 return;
             }
             // The last title column is one pixel wider so its right edge stays inside the table.
             if (e.Column == tbl.ColumnCount - 1) e.Graphics.DrawRectangle(p, e.CellBounds.X - 1, e.CellBounds.Y - 1, e.CellBounds.Width + 1, e.CellBounds.Height);
             else e.Graphics.DrawRectangle(p, e.CellBounds.X - 1, e.CellBounds.Y - 1, e.CellBounds.Width, e.CellBounds.Height);
+            p.Dispose();
         }
         private void PaintList(int row, Color clr)
         {

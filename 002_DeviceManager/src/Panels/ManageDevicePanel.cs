@@ -427,8 +427,8 @@ namespace DeviceManager.Panels
         {
             tableLayoutPanel_DeviceTree.SuspendLayout();
             // Controls are removed and disposed row by row from the bottom. The final Clear calls
-            // then drop row 0 and any designer placeholder rows, leaving RowCount and Height at 0.
-            for (int row = tableLayoutPanel_DeviceTree.RowCount - 1; row > 0; row--)
+            // then drop any designer placeholder rows, leaving RowCount and Height at 0.
+            for (int row = tableLayoutPanel_DeviceTree.RowCount - 1; row >= 0; row--)
             {
                 for (int column = 0; column < tableLayoutPanel_DeviceTree.ColumnCount; column++)
                 {
@@ -588,6 +588,7 @@ namespace DeviceManager.Panels
             {
                 e.Graphics.DrawLine(pen, bounds.X, bounds.Y + bounds.Height - 1, bounds.X + bounds.Width, bounds.Y + bounds.Height - 1);
             }
+            pen.Dispose();
         }
 
         private void tableLayoutPanel_DeviceTree_CellPaint(object sender, TableLayoutCellPaintEventArgs e)
@@ -596,6 +597,7 @@ namespace DeviceManager.Panels
             Pen pen = new Pen(Color.Silver);
             Rectangle bounds = e.CellBounds;
             e.Graphics.DrawLine(pen, bounds.X, bounds.Y + bounds.Height - 1, bounds.X + bounds.Width, bounds.Y + bounds.Height - 1);
+            pen.Dispose();
             // For every row with a check button in column 0, paints the selected row gray and any
             // checked row white. Group rows have no button and keep only the bottom line.
             for (int row = 0; row < table.RowCount; row++)
@@ -985,6 +987,7 @@ namespace DeviceManager.Panels
             AddDeviceForm addForm = new AddDeviceForm();
             addForm.StartPosition = FormStartPosition.CenterParent;
             addForm.ShowDialog();
+            addForm.Dispose();
             if (addForm.DialogResult != DialogResult.OK)
             {
                 return;
@@ -1015,6 +1018,10 @@ namespace DeviceManager.Panels
         {
             // Acts on the selected row. A group row, or no row, has no ImageButton and does
             // nothing.
+            if (m_SelectRow < 0)
+            {
+                return;
+            }
             ImageButton selectedButton = tableLayoutPanel_DeviceTree.GetControlFromPosition(0, m_SelectRow) as ImageButton;
             if (selectedButton == null || selectedButton.Tag == null)
             {

@@ -72,6 +72,7 @@ namespace DeviceManager.Panels
             if (m_WirelessDeviceSetting == null)
             {
                 m_WirelessDeviceSetting = new DeviceManager.Classes.WirelessDeviceSetting(this.m_Device.IP,this.m_Device.Auto_IP, this.m_Device.HttpPort.ToString(), this.m_Device.Username, this.m_Device.Password);
+                m_WirelessDeviceSetting.OnWirelessDeviceSettingEvent += new DeviceManager.Classes.WirelessDeviceSetting.WirelessDeviceSettingEventHandler(OnWirelessSettingEvent);
             }
             else
             {
@@ -103,8 +104,9 @@ namespace DeviceManager.Panels
             device.DeviceName = this.textBox_DeviceName.Text;
             device.IP = this.textBox_IPAddress.Text;
             // This relies on the port box holding 0..65535, which the key filter and TextChanged
-            // clamp enforce. An empty box makes Convert throw here.
-            device.HttpPort = Convert.ToUInt16(this.textBox_HTTPPort.Text);
+            // clamp enforce. An empty box keeps the stored port.
+            if (this.textBox_HTTPPort.Text != String.Empty)
+                device.HttpPort = Convert.ToUInt16(this.textBox_HTTPPort.Text);
             device.Username = this.textBox_Username.Text; 
             device.Password = this.textBox_Password.Text;
 
@@ -118,7 +120,7 @@ namespace DeviceManager.Panels
             waiting.ShowText = "Device connecting failed";
             waiting.FlickerDot = false;
             waiting.ShowDialog();
-            waiting.Close();
+            waiting.Dispose();
             waiting = null;
         }
 
@@ -128,7 +130,7 @@ namespace DeviceManager.Panels
             waiting.ShowText = "OK";
             waiting.FlickerDot = false;
             waiting.ShowDialog();
-            waiting.Close();
+            waiting.Dispose();
             waiting = null;
         }
 
@@ -143,6 +145,8 @@ namespace DeviceManager.Panels
         public ManageLoginPanel(Language language, UserType userType,DeviceType deviceType)
         {            
             InitializeComponent();
+            Components.XmlParser.LoadDeviceData(ref m_DeviceList);
+            event_customer = new DeviceManager.Classes.Customer(ref m_DeviceList, "Login");
             this.m_Language     = language;
             this.m_UserType     = userType;
             this.m_DeviceType = deviceType;
@@ -159,8 +163,8 @@ namespace DeviceManager.Panels
         {
             InitializeComponent();
             m_DeviceList = deviceList;
-            // This overload is the only one that creates event_customer. ShowDeviceInformation
-            // reads it for wireless devices, so the other constructor cannot show them.
+            // ShowDeviceInformation reads event_customer for wireless devices; the other
+            // constructor creates it over the list loaded from the devices file.
             event_customer = new DeviceManager.Classes.Customer(ref m_DeviceList, "Login");
             for (int i = 0; i < m_DeviceList.APList.Count; i++)
             {
@@ -272,10 +276,10 @@ namespace DeviceManager.Panels
             TextBox textBox = sender as TextBox;
             // Only the port box is clamped here. The key filter allows only digits and at most 5
             // bytes, so the largest entry is 99999, which is cut back to 65535 and selected so the
-            // next key overwrites it.
+            // next key overwrites it. Pasted text that is no port number is replaced the same way.
             if (textBox == this.textBox_HTTPPort && textBox.Text!= String.Empty)
             {
-                if (Convert.ToInt32(textBox.Text) > 65535)
+                if (!ushort.TryParse(textBox.Text, out ushort port))
                 {
                     textBox.Text = "65535";
                     textBox.SelectAll();
@@ -599,12 +603,15 @@ namespace DeviceManager.Panels
             if (m_IPCameraDeviceSetting != null)
             {
                 // Polls one frame on each timer tick on the UI thread. A null frame clears the
-                // image so the NoVideo background shows instead.
+                // image so the NoVideo background shows instead. The frame it replaces is released.
+                Image previous = pictureBox_PreViewCamera.Image;
                 Bitmap snapshot = m_IPCameraDeviceSetting.GetSnapshot();
                 if (snapshot != null)
                     pictureBox_PreViewCamera.Image = snapshot;
                 else
                     pictureBox_PreViewCamera.Image = null;
+                if (previous != null)
+                    previous.Dispose();
             }
             else
             {

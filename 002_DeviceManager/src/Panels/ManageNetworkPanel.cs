@@ -14,8 +14,8 @@ namespace DeviceManager.Panels
     public class ManageNetworkPanel : UserControl
     {
         /// <summary>
-        /// Set only by the constructor that takes a device list. ShowDeviceInformation reads it for
-        /// wireless devices.
+        /// Set by the constructors, over the given list or the one in the devices file.
+        /// ShowDeviceInformation reads it for wireless devices.
         /// </summary>
         public Customer event_customer = null;
 
@@ -184,7 +184,7 @@ namespace DeviceManager.Panels
             show_connect_fail_message.ShowText = "Device connecting failed";
             show_connect_fail_message.FlickerDot = false;
             show_connect_fail_message.ShowDialog();
-            show_connect_fail_message.Close();
+            show_connect_fail_message.Dispose();
             show_connect_fail_message = null;
         }
         //------------------------------------------
@@ -193,6 +193,11 @@ namespace DeviceManager.Panels
             switch (m_DeviceType)
             {
                 case DeviceType.Wireless:
+                    // While the reboot of an earlier save still runs, nothing is written.
+                    if (BackgroundWorker_reboot.IsBusy)
+                    {
+                        return m_Device;
+                    }
                     if (m_WirelessDeviceSetting == null)
                     {
                         m_WirelessDeviceSetting = new WirelessDeviceSetting(
@@ -250,10 +255,6 @@ namespace DeviceManager.Panels
                         m_WirelessDeviceSetting.SetSystemNetworkDNS1
                             (textBox_LANDNS.Text);
                     }
-                    //重新Reboot機器
-                    BackgroundWorker_reboot.RunWorkerAsync();
-                    BackgroundWorker_reboot.CancelAsync();
-
                     // The WAN block is only editable for an AP Router that is not one of these
                     // three models. Every other device gets it greyed out and nothing is sent for
                     // WAN.
@@ -279,6 +280,11 @@ namespace DeviceManager.Panels
                         textBox_WANDNS.Text = m_WirelessDeviceSetting.SetSystemWANDNS1(textBox_WANDNS.Text);
                     }
 
+                    //重新Reboot機器
+                    // It starts once the WAN values are written too, so none reaches a rebooting
+                    // device.
+                    BackgroundWorker_reboot.RunWorkerAsync();
+                    BackgroundWorker_reboot.CancelAsync();
                     break;
                 case DeviceType.IPCamera:
                     if (m_IPCameraDeviceSetting == null)
@@ -369,6 +375,8 @@ namespace DeviceManager.Panels
             //---------------------------------------------------------------------
             InitializeComponent();
             //--------------------------------------------------------------------
+            XmlParser.LoadDeviceData(ref m_DeviceList);
+            event_customer = new Customer(ref m_DeviceList, "Network");
             m_Language = language;
             m_UserType = userType;
             m_DeviceType = deviceType;
@@ -431,8 +439,6 @@ namespace DeviceManager.Panels
                 tableLayoutPanel.RowStyles[6+3].Height = 0;
 
                 // This model accepts only a static address, so its combo offers just "Static IP".
-                // Index 0 then means static, not DHCP, which
-                // comboBox_DHCPStaticIP_SelectedIndexChanged does not take into account.
                 if (m_Device.Model == DeviceModel.AC_1200R)
                 {
                     this.comboBox_DHCPStaticIP.Items.Clear();
@@ -856,14 +862,13 @@ namespace DeviceManager.Panels
 
         private void comboBox_DHCPStaticIP_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Index 0 is treated as DHCP and index 1 as static, which follows the default item
-            // order "DHCP", "Static IP".
-            switch (this.comboBox_DHCPStaticIP.SelectedIndex)
+            // The item decides, since the static-only model offers "Static IP" at index 0.
+            switch (this.comboBox_DHCPStaticIP.SelectedItem as string)
             {
-                case 0:
+                case "DHCP":
                     IsDHCPMode(true);
                     break;
-                case 1:
+                case "Static IP":
                     IsDHCPMode(false);
                     break;
             }

@@ -707,9 +707,10 @@ namespace DeviceManager.Panels
 
                     m_DeviceList.IPCList.Insert(index, e.NewDevice);
                     m_DeviceList.IPCList.RemoveAt(index + 1);
-                    // The refresh passes the first access point, so APList must not be empty even
-                    // for a camera update. The file is saved after the list view is refreshed.
-                    manageDevicePanel.UpdateList(DeviceType.IPCamera, m_DeviceList, m_DeviceList.APList[0]);
+                    // The camera list selects its first camera itself, so the updated camera is
+                    // passed along only to fill the argument. The file is saved after the list view
+                    // is refreshed.
+                    manageDevicePanel.UpdateList(DeviceType.IPCamera, m_DeviceList, e.NewDevice);
                     XmlParser.SaveDeviceData(m_DeviceList);
                     break;
             }

@@ -520,7 +520,7 @@ namespace DeviceManager.Panels
             this.checkBox_TUE.Size = new System.Drawing.Size(51, 18);
             this.checkBox_TUE.TabIndex = 84;
             this.checkBox_TUE.Tag = "";
-            this.checkBox_TUE.Text = "THE.";
+            this.checkBox_TUE.Text = "TUE.";
             this.checkBox_TUE.UseVisualStyleBackColor = true;
             // 
             // checkBox_MON

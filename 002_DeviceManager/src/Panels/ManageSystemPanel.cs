@@ -297,7 +297,6 @@ namespace DeviceManager.Panels
             if (configFileName != null)
                 m_WirelessDeviceSetting.RestoreConfig(configFileName, ref m_Device, ref isRestoreOK);
             
-            isRestoreOK = true;
             e.Result = isRestoreOK;
         }
 
@@ -305,9 +304,9 @@ namespace DeviceManager.Panels
         {
             // The success dialog is modal and is shown before the device list is written back, so
             // that update waits until the user closes it.
-            showSaveOK();
             if ((bool)e.Result)
             {
+                showSaveOK();
                 for (int i = 0; i < m_DeviceList.APList.Count; i++)
                 {
                     if (m_DeviceList.APList[i].MAC == m_Device.MAC)
@@ -322,6 +321,10 @@ namespace DeviceManager.Panels
                 {
                     ManageSystemPanelUpdateEvent(this, new ManageWirelessUpdateDeviceEventArgs(ManageWirelessUpdateDeviceEventArgs.TYPE.UpdateDeviceData));
                 }
+            }
+            else
+            {
+                showConnectFail();
             }
         }
 
@@ -872,8 +875,10 @@ namespace DeviceManager.Panels
             {
                 try
                 {
-                    if (o.OpenFile() != null)
+                    Stream file = o.OpenFile();
+                    if (file != null)
                     {
+                        file.Close();
                         Button _Button = sender as Button;
 
                         if (_Button == button_SelectFW)
@@ -897,14 +902,14 @@ namespace DeviceManager.Panels
 
         /// <summary>
         /// With one device, the update runs now in the background. With several, only the request
-        /// and file name are recorded and passed to the caller. RunWorkerAsync throws if the same
-        /// worker is still busy.
+        /// and file name are recorded and passed to the caller. A press while the same worker is
+        /// still busy does nothing.
         /// </summary>
         private void button_UpdateFW_Click(object sender, EventArgs e)
         {
             if (!m_ShowMultipleCheck)
             {
-                if (firmwareFileName != null)
+                if (firmwareFileName != null && !BackgroundWorker_updateFW.IsBusy)
                     BackgroundWorker_updateFW.RunWorkerAsync();
             }
             else
@@ -934,7 +939,7 @@ namespace DeviceManager.Panels
         {
             if (!m_ShowMultipleCheck)
             {
-                if (configFileName != null)
+                if (configFileName != null && !BackgroundWorker_restoreConfig.IsBusy)
                     BackgroundWorker_restoreConfig.RunWorkerAsync();
             }
             else
@@ -980,8 +985,14 @@ namespace DeviceManager.Panels
                 if (o.FileName != "")
                 {
                     configFileStream = (FileStream)o.OpenFile();
-                    m_WirelessDeviceSetting.BackupConfig(configFileStream, m_Device);
-                    configFileStream.Close();
+                    try
+                    {
+                        m_WirelessDeviceSetting.BackupConfig(configFileStream, m_Device);
+                    }
+                    finally
+                    {
+                        configFileStream.Close();
+                    }
                 }
             }
         }
@@ -1045,7 +1056,8 @@ namespace DeviceManager.Panels
         {
             if (!m_ShowMultipleCheck)
             {
-                BackgroundWorker_resetFactory.RunWorkerAsync();
+                if (!BackgroundWorker_resetFactory.IsBusy)
+                    BackgroundWorker_resetFactory.RunWorkerAsync();
             }
             else
             {
@@ -1075,7 +1087,8 @@ namespace DeviceManager.Panels
         {
             if (!m_ShowMultipleCheck)
             {
-                BackgroundWorker_reboot.RunWorkerAsync();
+                if (!BackgroundWorker_reboot.IsBusy)
+                    BackgroundWorker_reboot.RunWorkerAsync();
             }
             else
             {

@@ -177,13 +177,17 @@ namespace DeviceManager.Panels
             TextBox oTextBox = sender as TextBox;
             if (oTextBox.Text == string.Empty) return;
             // Setting Text here raises TextChanged again, but the new value is already in range,
-            // so the second pass changes nothing.
-            if (Convert.ToInt32(oTextBox.Text) < 0)
+            // so the second pass changes nothing. Pasted text that is no whole number counts as
+            // too large.
+            int value;
+            if (!int.TryParse(oTextBox.Text, out value))
+                value = int.MaxValue;
+            if (value < 0)
             {
                 oTextBox.Text = "0";
                 oTextBox.SelectAll();
             }
-            if (Convert.ToInt32(oTextBox.Text) > 255)
+            if (value > 255)
             {
                 oTextBox.Text = "255";
                 oTextBox.SelectAll();

@@ -197,6 +197,8 @@ namespace DeviceManager.Panels
         /// </summary>
         private void ClearList()
         {
+            for (int i = this.tableLayoutPanel_DeviceList.Controls.Count - 1; i >= 0; i--)
+                this.tableLayoutPanel_DeviceList.Controls[i].Dispose();
             this.tableLayoutPanel_DeviceList.Controls.Clear();
 
             this.tableLayoutPanel_DeviceList.RowStyles.Clear();
@@ -208,12 +210,15 @@ namespace DeviceManager.Panels
         }
 
         /// <summary>
-        /// A new searcher is made for every click. The earlier one keeps its handler subscription,
-        /// so a search still running can keep adding rows.
+        /// A new searcher is made for every click. The earlier one loses its handler subscription,
+        /// so a search still running adds no rows and does not end the new wait.
         /// </summary>
         private void imageButton_Search_Click(object sender, EventArgs e)
         {
             ClearList();
+
+            if (m_Searcher != null)
+                m_Searcher.OnSearchEvent -= OnSearchEvent;
 
             m_Searcher = new DeviceSearcher();
             m_Searcher.OnSearchEvent += OnSearchEvent;
@@ -235,7 +240,7 @@ namespace DeviceManager.Panels
 
                 if (m_WaitingForm != null)
                 {
-                    m_WaitingForm.Close();
+                    m_WaitingForm.Dispose();
                     m_WaitingForm = null;
                 }
             }
@@ -362,7 +367,7 @@ namespace DeviceManager.Panels
         /// <summary>
         /// Only ticked rows are added. A row's position in column 0 is matched with the same index
         /// in m_SearchDeviceList. Devices of an unknown type are skipped even when ticked. The rows
-        /// stay on screen after saving, so pressing Add twice appends the same devices again.
+        /// stay on screen after saving; a device whose MAC is already stored is not added again.
         /// </summary>
         private void imageButton_Add_Click(object sender, EventArgs e)
         {
@@ -383,10 +388,12 @@ namespace DeviceManager.Panels
                     switch (m_SearchDeviceList[i].Type)
                     {
                         case DeviceType.Wireless:
-                            m_DeviceList.APList.Add(m_SearchDeviceList[i]);
+                            if (!m_DeviceList.APList.Exists(device => device.MAC == m_SearchDeviceList[i].MAC))
+                                m_DeviceList.APList.Add(m_SearchDeviceList[i]);
                             break;
                         case DeviceType.IPCamera:
-                            m_DeviceList.IPCList.Add(m_SearchDeviceList[i]);
+                            if (!m_DeviceList.IPCList.Exists(device => device.MAC == m_SearchDeviceList[i].MAC))
+                                m_DeviceList.IPCList.Add(m_SearchDeviceList[i]);
                             break;
                         default:
                             break;

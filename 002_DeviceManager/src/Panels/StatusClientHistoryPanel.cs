@@ -62,10 +62,10 @@ namespace DeviceManager.Panels
             // the count of leading cells taken by the previous month.
             int firstDay = Convert.ToInt32(dt.DayOfWeek.ToString("d"));//当月第一天为星期几
 
-            // Five rows of seven cells cover days 1 to 35 minus firstDay; a month that starts late
-            // in the week and has 30 or 31 days spills into a sixth row that is never added.
-            // Example: a 31-day month starting on Saturday (firstDay 6) ends in row index 5.
-            for (int i = 0; i < 5; i++)
+            // Six rows of seven cells cover days 1 to 42 minus firstDay, so a month that starts
+            // late in the week and has 30 or 31 days fits. Example: a 31-day month starting on
+            // Saturday (firstDay 6) ends in row index 5.
+            for (int i = 0; i < 6; i++)
             {
                 //参数说明：每行第一天减去第一天星期几
                 AddItem(GetDate(i * 7 + 1 - firstDay, year, month),//第一天

@@ -201,6 +201,8 @@ namespace DeviceManager.Panels
         {
             // In full-row mode listeners get the selected row index. Otherwise they get the
             // selected cell's text.
+            if (this.m_StatusIPCameraDevicePanelEvent == null)
+                return;
             if (userListView_IPCamerasDevice.FullRowSelect)
             {
                 this.m_StatusIPCameraDevicePanelEvent(this, new StatusIPCameraDevicePanelEventArgs(StatusIPCameraDevicePanelEventArgs.TYPE.SelectedRow, userListView_IPCamerasDevice.SelectIndex));

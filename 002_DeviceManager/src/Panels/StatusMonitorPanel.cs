@@ -235,6 +235,9 @@ namespace DeviceManager.Panels
             }
             else
             {
+                // Removing first keeps one handler each however often the tabs are switched.
+                label_WirelessDevices.Click -= new System.EventHandler(label_WirelessDevices_Click);
+                label_IPCameraDevices.Click -= new System.EventHandler(label_IPCameraDevices_Click);
                 label_WirelessDevices.Click += new System.EventHandler(label_WirelessDevices_Click);
                 label_IPCameraDevices.Click += new System.EventHandler(label_IPCameraDevices_Click);
             }
