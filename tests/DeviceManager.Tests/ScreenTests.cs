@@ -213,6 +213,24 @@ namespace DeviceManager.Tests
         }
 
         [Fact]
+        public void CameraUpdateIsSavedWithNoAccessPointStored()
+        {
+            DeviceInformation camera = new DeviceInformation { Type = DeviceType.IPCamera, MAC = "CA-00", ModelName = "AldaTec IPCam", DeviceName = "Lobby Camera", IP = "127.0.0.20", HttpPort = 8090, Username = "admin", Password = "aldatec" };
+            XmlParser.SaveDeviceData(new Devices { APList = new List<DeviceInformation>(), IPCList = new List<DeviceInformation> { camera } });
+            DeviceInformation stored = LoadDevices().IPCList[0];
+            DeviceInformation renamed = stored;
+            renamed.DeviceName = "Hall Camera";
+            ManagePanel panel = new ManagePanel(Language.English, UserType.Administrator);
+            using (Form host = Host(panel))
+            {
+                host.Show();
+                typeof(ManagePanel).GetMethod("OnManageIPCameraSetupPanelEvent", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(panel, new object[] { panel, new ManageIPCameraSetupPanelEventArgs(ManageIPCameraSetupPanelEventArgs.TYPE.UpdateDevice, stored, renamed) });
+            }
+            Assert.Equal("Hall Camera", Assert.Single(LoadDevices().IPCList).DeviceName);
+        }
+
+        [Fact]
         public void HandAddedAccessPointIsReadFromTheDeviceAndAnEmptyFieldIsRefused()
         {
             using (AddDeviceForm form = new AddDeviceForm())
