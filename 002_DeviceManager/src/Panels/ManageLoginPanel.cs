@@ -279,7 +279,7 @@ namespace DeviceManager.Panels
             // next key overwrites it. Pasted text that is no port number is replaced the same way.
             if (textBox == this.textBox_HTTPPort && textBox.Text!= String.Empty)
             {
-                if (!ushort.TryParse(textBox.Text, out ushort port))
+                if (!ushort.TryParse(textBox.Text, out _))
                 {
                     textBox.Text = "65535";
                     textBox.SelectAll();
